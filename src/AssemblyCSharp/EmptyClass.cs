@@ -1,0 +1,9 @@
+/*
+ * Declares an empty class with no members or behaviour.
+ */
+namespace AssemblyCSharp
+{
+	public class EmptyClass
+	{
+	}
+}
