@@ -23,6 +23,7 @@ public class AllPopupManager : MonoBehaviour {
     public Sprite[] ops = new Sprite[4];
     public Image[] opbase = new Image[2];
 
+    [SerializeField]
     ObscuredString url = "https://docs.google.com/spreadsheets/d/YOUR_SPREADSHEET_ID/pub?gid=0&single=true&output=tsv";
     public Text code1;
     public Text code2;

@@ -58,7 +58,7 @@ public class BankCTRL : MonoBehaviour
     int point;
     string tmps = "0";
     long tmpmon = 0;
-    [SerializeField] public Text[] che = new Text[4];
+    [SerializeField] public Text[] che = new Text[5];
     [SerializeField] public Text che1;
 
     [SerializeField] public GameObject invpops;
@@ -557,7 +557,7 @@ public class BankCTRL : MonoBehaviour
     [SerializeField] public Text[] lo1 = new Text[5];
     [SerializeField] public Text[] lo2 = new Text[2];
     [SerializeField] public Text[] goldtext = new Text[4];
-    [SerializeField] public Text[] aa = new Text[4];
+    [SerializeField] public Text[] aa = new Text[5];
     [SerializeField] public Text AucWarn;
     [SerializeField] public Text[] goldss = new Text[5];
 

@@ -1,5 +1,5 @@
 using UnityEngine;
-using SClass;
+using static SClass;
 using UnityEngine.UI;
 
 // 경제 지수란 경제의 상황을 나타내는 변수로 

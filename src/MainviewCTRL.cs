@@ -28,7 +28,7 @@ public class MainviewCTRL : MonoBehaviour {
 	long[] EnemyMoneys = new long[5];
 	public Text[] enemyname = new Text[5];
 	public Text[] enemymoney = new Text[5];
-	public Text[] baseuis = new Text[6];
+	public Text[] baseuis = new Text[11];
 	long[] foodsmoney = new long[]{20000,40000, 80000, 200000, 1000000, 5000000};
 	long[] hobbymoney = new long[]{0,20000, 50000, 200000, 1200000, 5000000};
 	int asdd = 1;

@@ -12,7 +12,9 @@ public class RankFrontview : MonoBehaviour
     public Text timetext;
 	private bool firstgo= false;
     private LocalizingCTRL localizes;
+    [SerializeField]
     private ObscuredString rankadress = "http://203.0.113.10:3704/";
+    [SerializeField]
     private ObscuredString timeadress = "http://203.0.113.11:3307/";
     private bool IsLoadDateTime;
     public Text[] toprank = new Text[2];
@@ -313,9 +315,8 @@ public class RankFrontview : MonoBehaviour
         }
     }
 
-    public bool GetDateTime()
-    {
-        string[] timeServerList ={
+    [SerializeField]
+    private string[] timeServerList ={
       "time.windows.com", "time-a.nist.gov",
       "64.113.32.5", "pool.ntp.org",
       "64.90.182.55", "206.246.118.250",
@@ -323,6 +324,11 @@ public class RankFrontview : MonoBehaviour
        "128.138.188.172", "64.113.32.5",
       "64.147.116.229", "64.125.78.85",
       "128.138.188.172" };
+    [SerializeField]
+    private int timeServerPort = 123;
+
+    public bool GetDateTime()
+    {
         // DNS Lookup
         foreach (var timeServer in timeServerList)
         {
@@ -343,7 +349,7 @@ public class RankFrontview : MonoBehaviour
                 continue;
             }
             // Convert Host IP to IP End Point and Setting Port 123
-            IPEndPoint ipEndPoint = new IPEndPoint(ipEntry.AddressList[0], 123);
+            IPEndPoint ipEndPoint = new IPEndPoint(ipEntry.AddressList[0], timeServerPort);
             // Socket Using IPV4, Old Type, UDP Protocol
             Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             socket.ReceiveTimeout = 2000; // set recv timeout btw 1~2sec

@@ -9,7 +9,9 @@ public class SignandLocate : MonoBehaviour
 	public Sprite[] nationflag = new Sprite[123];
 	ObscuredString name = string.Empty;
 	ObscuredInt nation = 0;
+	[SerializeField]
 	private ObscuredString rankadress = "http://203.0.113.10:3704/";
+	[SerializeField]
 	private ObscuredString timeadress = "http://203.0.113.11:3307/";
 	public GameObject localize;
 	public GameObject player;

@@ -21,10 +21,10 @@ public class StartLocalizing : MonoBehaviour {
 	public Text[] Banktext = new Text[47];
 	public Text[] StockText = new Text[21];
 	public Text[] extra = new Text[15];
-	public Text[] Patch1 = new Text[25];
+	public Text[] Patch1 = new Text[55];
 	public Text[] Patch2 = new Text[76];
 	public Text[] Patch3 = new Text[36];
-	public Text[] CloseBts = new Text[20];
+	public Text[] CloseBts = new Text[29];
 	public Text[] LangChangesize = new Text[20];
 
 

@@ -55,7 +55,7 @@ public class StocksCTRL : MonoBehaviour
     int[,] events_num = new int[5, 5];
     bool[,] Predict = new bool[5, 5];
 
-    public Text[] InfoBaseText = new Text[10];
+    public Text[] InfoBaseText = new Text[13];
 
     public GameObject[] UpDo = new GameObject[3];
     float doubleupdown = 1f;
@@ -76,7 +76,7 @@ public class StocksCTRL : MonoBehaviour
 
     public GameObject[] up_bts = new GameObject[5];
     public Text[] up_bts_text = new Text[5];
-    public Text[] cominfotext = new Text[9];
+    public Text[] cominfotext = new Text[11];
 
     string tmp = string.Empty;
     int[] arr = new int[100];

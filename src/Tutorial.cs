@@ -14,7 +14,7 @@ public class Tutorial : MonoBehaviour {
 	public GameObject Appstart;
 	public GameObject localize, main, manager, totalbase, skipbt;
 	public GameObject[] a1 = new GameObject[3];
-	public GameObject[] a2 = new GameObject[6];
+	public GameObject[] a2 = new GameObject[9];
 	public Text[] enemyname = new Text[5];
 	public InputField[] autos = new InputField[4];
 	public Text saytext;
