@@ -267,7 +267,7 @@ public class RankFrontview : MonoBehaviour
         }
         else
         {
-            LastDateTimes = LaunchDateTime;
+            LastDateTimes = DateTime.UtcNow;
             if (LastDateTimes.DayOfWeek == DayOfWeek.Saturday)
             {
                 LastDateTime = new DateTime(LastDateTimes.Year, LastDateTimes.Month, LastDateTimes.Day, 15, 00, 00, 00);

@@ -500,10 +500,11 @@ public class SignandLocate : MonoBehaviour
 		if (i == 99)
 		{
 			str = str.Remove(str.Length - 1, 1);
-			if (str == null)
+			if (str.Length == 0)
 			{
 				str = "0";
 			}
+			point = System.Convert.ToInt32(str);
 		}
 		else if (i == 77)
 		{
@@ -662,7 +663,7 @@ public class SignandLocate : MonoBehaviour
 		}
 		whileboard[0].SetActive(false);
 		whileboard[1].SetActive(false);
-		whileboard[1].SetActive(false);
+		whileboard[2].SetActive(false);
 	}
 
 	void RankView(int rank, int nation, string names, long cell)
@@ -718,7 +719,7 @@ public class SignandLocate : MonoBehaviour
 		{
 			whileboard[0].SetActive(true);
 			whileboard[1].SetActive(true);
-			whileboard[1].SetActive(true);
+			whileboard[2].SetActive(true);
 			leaderboardranks2[nosave].transform.GetChild(0).GetComponent<Image>().sprite = nationflag[nation];
 			leaderboardranks2[nosave].transform.GetChild(1).GetComponent<Text>().text = (rank + 1).ToString();
 			leaderboardranks2[nosave].transform.GetChild(2).GetComponent<Text>().text = names;
