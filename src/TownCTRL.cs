@@ -276,13 +276,14 @@ public class TownCTRL : MonoBehaviour {
         if (i == 99)
         {
             t=t.Remove(t.Length-1); //백스페이스
-            if (t == null) t = "0";
+            if (t == "") t = "0";
+            tmp = System.Convert.ToInt32(t);
         }
         else if (i == 77)
         {
             tmp = System.Convert.ToInt32(t);
             tmp++;
-            if (tmp >= tmpint.Length) tmp = 1;
+            if (tmp > tmpint.Length) tmp = 1;
         }
         else if (i == 88)
         {
@@ -309,7 +310,7 @@ public class TownCTRL : MonoBehaviour {
     {
         int x = 0, y = 0;
 
-        y = a / 30;
+        y = (a - 1) / 30;
         x = a % 30;
         if (x == 0) x = 30;
     
@@ -475,6 +476,7 @@ public class TownCTRL : MonoBehaviour {
     public void Access()
     {
         if (sectorpoint == 0) return; //nullMapPopup
+        retsector = point - 1;
 
         int tmp = sectorpoint-1;
         int row = tmpint.GetLength(0);
