@@ -55,6 +55,7 @@ public static class Scene {
 		GameObject drag = Get<DragCameraCTRL>().gameObject;
 		Set(manager, "towndrag", drag);
 		Set(drag.GetComponent<DragCameraCTRL>(), "_camara", manager.AllCameras[4].GetComponent<Camera>());
+		Set(Get<PropertyObjPool>(), "goal", Game.GetComponent<MainviewCTRL>().content); // the property list's scroll content
 		Tutorial tutorial = Game.GetComponent<Tutorial>();
 		for (int i = 0; i < tutorial.autos.Length; i++) tutorial.autos[i].textComponent = tutorial.enemyname[i];
 		Settings.Apply(settings ?? Settings.FromEnvironment());
