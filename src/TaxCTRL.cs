@@ -35,7 +35,7 @@ public class TaxCTRL : MonoBehaviour
         //work tax
         taxs[4] = -(long)((double)(money) * workbase);
 
-        taxs[4] = -(long)((double)(GetComponent<Player>().BaeDang()) * 0.02);
+        taxs[4] -= (long)((double)(GetComponent<Player>().BaeDang()) * 0.02);
         taxs[4] -= (long)((double)(taxs[1]) * 0.22);
 
         float bankrate1 = economyIndex.GetComponent<EconomicIndex>().Bank1() * 0.01f;
