@@ -44,7 +44,7 @@ public class BankTests {
 			play.Do("wait 5", "Player.LoanCalcul", "BankCTRL.LoanStat");
 			Assert.Equal("0", play.Text("BankCTRL.lo2[0]"));
 			Assert.Equal("1,000,000", play.Text("BankCTRL.lo2[1]"));
-			play.Do("BankCTRL.Loress true", "BankCTRL.LoanRepay 1", "BankCTRL.LoreCalcul 4");
+			play.Do("BankCTRL.Loress true", "BankCTRL.LoanRepay 1", "BankCTRL.LoreCalcul 7", "BankCTRL.LoreReset", "BankCTRL.LoreCalcul 4");
 			for (int i = 0; i < 5; i++) play.Do("BankCTRL.LoreCalcul 0");
 			Assert.Equal("400,000", play.Text("BankCTRL.lore[5]"));
 			play.Do("BankCTRL.LoreAccept");
