@@ -14,7 +14,7 @@ public class StockUI : MonoBehaviour {
 	public Text[] raditext = new Text[8];
 	public Text[] raditext2 = new Text[8];
 	public Text[] radiper = new Text[7];
-	public Text[] radiper2 = new Text[5];
+	public Text[] radiper2 = new Text[6];
 
 
 	Color32 bluestras = new Color32(43, 141, 255, 100);

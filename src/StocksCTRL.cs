@@ -2057,11 +2057,11 @@ public class StocksCTRL : MonoBehaviour
             case 10:
             case 100:
             case 1000:
-                val = i;
+                select = i;
                 break;
 
             default:
-                val = 100000;
+                select = 100000;
                 break;
         }
     }
@@ -2998,11 +2998,11 @@ public class StocksCTRL : MonoBehaviour
 
             for (int a = 0; a < 5; a++)
             {
-                med[a].gameObject.GetComponent<StocksAI>().Valancing();
-                food[a].gameObject.GetComponent<StocksAI>().Valancing();
-                it[a].gameObject.GetComponent<StocksAI>().Valancing();
-                elec[a].gameObject.GetComponent<StocksAI>().Valancing();
-                cloth[a].gameObject.GetComponent<StocksAI>().Valancing();
+                med[a].Valancing();
+                food[a].Valancing();
+                it[a].Valancing();
+                elec[a].Valancing();
+                cloth[a].Valancing();
             }
         }
     }
