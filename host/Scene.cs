@@ -67,7 +67,7 @@ public static class Scene {
 		return Engine.Objects.SelectMany(Engine.ComponentsOf).OfType<T>().FirstOrDefault();
 	}
 
-	internal static void Set(object target, string field, object value) {
+	public static void Set(object target, string field, object value) {
 		target.GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
 	}
 

@@ -1,7 +1,6 @@
 // The bank's jobs (BankCTRL) played from the host's scene: deposit, loans, gold bars, investments,
 // auctions, the loan shark, the front view and death; then the rules they rest on.
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -11,9 +10,6 @@ public class BankTests {
 	static long Money(Play play) { return play.Get<Player>().GetMoney(); }
 	static string Popup(Play play) { return play.Text("AllPopupManager.InstantPopups(Clone)/3"); }
 	static string N(long value) { return value.ToString("N0", Player.cultures[1]); }
-	static void Set(object target, string field, object value) {
-		target.GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
-	}
 
 	[Fact]
 	public void DepositOnceAMonthEarnsInterestAndWithdrawsWhole() {
@@ -67,7 +63,7 @@ public class BankTests {
 		using (Play play = new Play()) {
 			BankCTRL bank = Bank(play);
 			play.Do("wait 5");
-			Set(play.Get<WorkCTRL>(), "level", 4);
+			Scene.Set(play.Get<WorkCTRL>(), "level", 4);
 			play.Do("Player.LoanCalcul", "BankCTRL.LoanStat");
 			Assert.Equal("2,000,000", play.Text("BankCTRL.lo2[0]"));
 			Assert.Equal("20,000,000", play.Text("BankCTRL.lo2[1]"));

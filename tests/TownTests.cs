@@ -1,7 +1,6 @@
 // The town jobs (sectors, lots, offers, sales, building, my properties, the city's turns, the map
 // drag) played through the host's scene and commands.
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -29,7 +28,7 @@ public class TownTests {
 	static long[,] Sell(Play play) { return (long[,])play.Field(play.Get<TownCTRL>(), "sell"); }
 
 	static void Index(Play play, int index) {
-		typeof(EconomicIndex).GetField("mainindex", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(play.Get<EconomicIndex>(), index);
+		Scene.Set(play.Get<EconomicIndex>(), "mainindex", index);
 	}
 
 	static Transform Lot(Play play, int sector, int col, int row) {
