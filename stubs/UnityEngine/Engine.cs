@@ -34,6 +34,8 @@ namespace UnityEngine {
 		static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
 		static readonly List<Routine> routines = new List<Routine>();
 		static readonly List<Call> calls = new List<Call>();
+		/// <summary>Script methods found by type, name and argument count (null: the script has none).</summary>
+		static readonly Dictionary<string, MethodInfo> messages = new Dictionary<string, MethodInfo>();
 		static bool loaded;
 		static long frame;
 		static double now;
@@ -102,10 +104,14 @@ namespace UnityEngine {
 
 		/// <summary>Calls a method of a script by name, as the engine's messages do; exceptions are logged.</summary>
 		public static object Send(MonoBehaviour b, string method, params object[] args) {
-			MethodInfo m = null;
-			for (Type t = b.GetType(); t != null && m == null; t = t.BaseType) {
-				m = t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-					.FirstOrDefault(x => x.Name == method && x.GetParameters().Length == args.Length);
+			string key = b.GetType().FullName + "." + method + "/" + args.Length;
+			MethodInfo m;
+			if (!messages.TryGetValue(key, out m)) {
+				for (Type t = b.GetType(); t != null && m == null; t = t.BaseType) {
+					m = t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+						.FirstOrDefault(x => x.Name == method && x.GetParameters().Length == args.Length);
+				}
+				messages[key] = m;
 			}
 			if (m == null) return null;
 			return Guard(b, m, args);
