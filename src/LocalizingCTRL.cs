@@ -12,6 +12,9 @@ public class LocalizingCTRL : MonoBehaviour
 		if(languagemode == 0)
 		{
 			languagemode = (int)Application.systemLanguage;
+			// The scripts number French 13, where the engine's 13 is Finnish and its French 14.
+			if(languagemode == (int)SystemLanguage.Finnish) languagemode = (int)SystemLanguage.English;
+			if(languagemode == (int)SystemLanguage.French) languagemode = 13;
 			GetComponent<StartLocalizing>().Operation(languagemode);
 		}
 	}

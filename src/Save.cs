@@ -1,9 +1,10 @@
 /*
- * Starts the game and keeps it on disk. At the end of the first frame, once every Start has run
- * (language, graph line), it either loads save.json from Application.persistentDataPath or, with no
- * readable save, sets up a new game that begins with the tutorial; then it sets Loading, which lets
- * Manager run the clock. Ticks missed while the game was closed go through Manager.AbsenceCalcul.
- * Quitting or pausing writes save.json again. BackupSave writes the same data to backup.json, and
+ * Starts the game and keeps it on disk. On Awake it loads save.json from Application.persistentDataPath,
+ * so that the first view (language, every Start) shows the saved game. At the end of the first frame,
+ * with no readable save, it sets up a new game that begins with the tutorial (company names need the
+ * language); then it sets Loading, which lets Manager run the clock. Ticks missed while the game was
+ * closed go through Manager.AbsenceCalcul and are reported in a notice. The leaderboard login
+ * (SignandLocate) is kept with the game. Quitting or pausing writes save.json again. BackupSave writes the same data to backup.json, and
  * the backup popup can restore it once a month (PlayerPrefs "Load", cleared by Manager each month).
  */
 using System.Collections;
@@ -25,6 +26,8 @@ public class Save : MonoBehaviour {
 	TownCTRL towns;
 	StocksCTRL stocks;
 	AllPopupManager allpops;
+	SignandLocate signs;
+	Data data;
 	// backup popup: 0 title, 1 save, 2 load, 3 explanation, 4 backup time
 	public GameObject datapop;
 	public Text[] datatext = new Text[5];
@@ -47,6 +50,9 @@ public class Save : MonoBehaviour {
 		public SClass.sa1 sa1;
 		public float[,] pie;
 		public SClass.ex2 ex2;
+		public string gn = string.Empty;
+		public int gna;
+		public int notyet;
 	}
 
 
@@ -63,6 +69,11 @@ public class Save : MonoBehaviour {
 		towns = GetComponent<TownCTRL>();
 		stocks = GetComponent<StocksCTRL>();
 		allpops = GetComponent<AllPopupManager>();
+		signs = GetComponent<SignandLocate>();
+		data = Read("save.json");
+		if(data != null){
+			Loads(data);
+		}
 	}
 
 	void Start(){
@@ -72,19 +83,18 @@ public class Save : MonoBehaviour {
 	// Waits one frame so the language (company names) and the graph line exist first.
 	IEnumerator Starting(){
 		yield return new WaitForEndOfFrame();
-		Data data = Read("save.json");
 		if(data == null){
 			stocks.FirstInitializing();
 			sectors.FirstSetting();
 			GetComponent<Tutorial>().ActingTutorials();
 			Loading = true;
 		}else{
-			Loads(data);
 			Loading = true;
-			// Manager ticks about every 0.9 seconds.
+			// Manager ticks about every 0.9 seconds; sixty ticks make a day.
 			int absence = (int)((System.DateTime.UtcNow - data.time).TotalSeconds / 0.9);
 			if(absence > 0){
 				managers.AbsenceCalcul(absence);
+				allpops.NoticePop(2, absence / 60);
 			}
 		}
 		ViewAll();
@@ -153,6 +163,9 @@ public class Save : MonoBehaviour {
 		data.sa1 = stocks.Saves();
 		data.pie = stocks.Getpie();
 		data.ex2 = allpops.Saves();
+		data.gn = signs.Gn();
+		data.gna = signs.Gna();
+		data.notyet = signs.NotYet();
 		Directory.CreateDirectory(Application.persistentDataPath);
 		File.WriteAllText(Path.Combine(Application.persistentDataPath, file), JsonConvert.SerializeObject(data));
 		return data.time;
@@ -188,6 +201,9 @@ public class Save : MonoBehaviour {
 		works.Loads(data.s5);
 		managers.Loads(data.s2);
 		allpops.Loads(data.ex2);
+		signs.setGn(data.gn);
+		signs.setGna(data.gna);
+		signs.setNotYet(data.notyet);
 	}
 
 	void ViewAll(){

@@ -805,6 +805,7 @@ public class SignandLocate : MonoBehaviour
 				}
 				else
 				{
+					tmpcost = 0;
 					ReleaseBt();
 					manager.GetComponent<AllPopupManager>().NoticeSound();
 					asdtext.text = localizes.Ranktime(17);

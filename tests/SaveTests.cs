@@ -38,6 +38,20 @@ public class SaveTests {
 			play.Do("wait 2");
 			// 600 s away at one tick per 0.9 s: 666 ticks, eleven days.
 			Assert.Equal("Jan  12", play.Text("Manager.timetext"));
+			Assert.True(play.Get<AllPopupManager>().noticepop[0].activeInHierarchy);
+			Assert.Equal(English.AiName[8] + 11 + English.AiName[6], play.Text("AllPopupManager.noticepop[2]"));
+		}
+		Directory.Delete(data, true);
+	}
+
+	[Fact]
+	public void FirstFrameShowsTheSavedGameAndAnAnsweredReviewIsNotAskedAgain() {
+		string data = Directory.CreateTempSubdirectory("game").FullName;
+		using (Play play = new Play(data)) play.Do("wait 5", "Player.ReviewNo", "Player.Incomming -1000");
+		using (Play play = new Play(data)) {
+			Assert.Contains("Player.moneytext: 999,998,999", play.Output);
+			Assert.DoesNotContain("[on] Player.reviewtexts[0]", play.Output);
+			Assert.False(play.Get<Player>().reviewtexts[0].activeInHierarchy);
 		}
 		Directory.Delete(data, true);
 	}

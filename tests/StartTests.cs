@@ -25,6 +25,14 @@ public class StartTests {
 	}
 
 	[Fact]
+	public void FrenchLocaleStartsInFrench() {
+		using (Play play = new Play(lang: "fr_FR.UTF-8")) {
+			Assert.Equal(13, LocalizingCTRL.languagemode);
+			Assert.Equal(French.UIBase[1], play.Text("StartLocalizing.ui[1]"));
+		}
+	}
+
+	[Fact]
 	public void TutorialNamesTheRivalsAndPlaysToItsEnd() {
 		using (Play play = new Play()) {
 			play.Do("wait 5", "Tutorial.PressNext", "wait 3", "Tutorial.PressNext", "wait 3");
