@@ -6,10 +6,11 @@
  *   wait seconds                    runs the frames of that much game time
  *   click name                      presses the Button of an object made at run time
  *   drag dx dy                      a one-finger drag for one frame
+ *   place name                      where the object of that name is: position, rotation, scale
  *   screen                          every active Text that holds text
  *   quit                            ends the game
  * After each line: each Text or TextMesh whose text changed (name: text), each object switched on
- * or off, and the Debug.Log lines.
+ * or off (or removed), and the Debug.Log lines.
  */
 using System;
 using System.Collections.Generic;
@@ -40,6 +41,7 @@ public class Commands {
 			switch (words[0]) {
 			case "wait": Engine.Run(Number(words[1])); break;
 			case "screen": output.AddRange(Screen()); break;
+			case "place": output.Add(Place(string.Join(" ", words.Skip(1)))); break;
 			case "quit": Engine.QuitRequested = true; break;
 			case "set": SetValue(words[1], string.Join(" ", words.Skip(2))); Engine.Frame(); break;
 			case "click": Click(string.Join(" ", words.Skip(1))); Engine.Frame(); break;
@@ -113,6 +115,17 @@ public class Commands {
 		go.GetComponent<Button>().onClick.Invoke();
 	}
 
+	static string Place(string name) {
+		GameObject go = Engine.Objects.LastOrDefault(o => o.name == name);
+		if (go == null) throw new ArgumentException("no object " + name);
+		Transform t = go.transform;
+		return name + ": position " + Shown(t.position) + " rotation " + Shown(t.eulerAngles) + " scale " + Shown(t.localScale);
+	}
+
+	static string Shown(Vector3 v) {
+		return string.Format(CultureInfo.InvariantCulture, "({0:0.###}, {1:0.###}, {2:0.###})", v.x, v.y, v.z);
+	}
+
 	static string Shown(string text) { return text.Replace("\n", "\\n"); }
 
 	static IEnumerable<KeyValuePair<Component, string>> AllTexts() {
@@ -137,6 +150,10 @@ public class Commands {
 	/// <summary>What changed on screen since the last look, then the log.</summary>
 	public List<string> Changes() {
 		List<string> output = new List<string>();
+		HashSet<GameObject> removed = new HashSet<GameObject>(active.Where(a => a.Value && !a.Key).Select(a => a.Key));
+		foreach (GameObject go in removed) {
+			if (go.transform.parent is null || !removed.Contains(go.transform.parent.gameObject)) output.Add("[off] " + go.name);
+		}
 		foreach (GameObject go in Engine.Objects) {
 			bool was;
 			bool now = go.activeInHierarchy;

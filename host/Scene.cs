@@ -3,8 +3,10 @@
  * GameObject field that names a controller points at Game; every other empty engine-typed field
  * (array items too) gets an object or blank asset of its own, named "Component.field[i]". The
  * pools, the town drag camera, Admob, CameraResolution and the tween samples sit on objects of
- * their own; the prefabs that the scripts copy are kept out of the scene. Fields are filled before
- * any Awake. The host and the tests both build the game here.
+ * their own; the prefabs that the scripts copy are kept out of the scene. The popups that the
+ * scripts open start switched off; the controls the player moves send their value changes to the
+ * handlers that read them. Fields are filled before any Awake. The host and the tests both build
+ * the game here.
  */
 using System;
 using System.Collections.Generic;
@@ -40,6 +42,16 @@ public static class Scene {
 		"PropertyObjPool.pooltext", "StockPrefabPool.stpoolText"
 	};
 
+	/// <summary>Popups the scripts open, switched off until then (a field name stands for all its items).</summary>
+	static readonly HashSet<string> popups = new HashSet<string> {
+		"AllPopupManager.townPopups", "AllPopupManager.goldpop[0]", "AllPopupManager.shop", "AllPopupManager.mystock",
+		"AllPopupManager.eindexpop", "AllPopupManager.MainViewPops", "AllPopupManager.noticepop[0]", "BankCTRL.bankingpops",
+		"BaseSetting.stylepop", "BaseSetting.checkpop", "TownCTRL.build", "TownCTRL.checkpop[0]", "Player.reviewtexts[0]",
+		"Save.datapop", "SignandLocate.rankpop", "SignandLocate.notice", "SignandLocate.notice2", "SignandLocate.yesnopop",
+		"SignandLocate.asd", "SignandLocate.loginLoading", "SignandLocate.loadingani", "TaxCTRL.taxpop", "WorkCTRL.wopops",
+		"WorkCTRL.promotepop", "Tutorial.totalbase"
+	};
+
 	public static GameObject Game { get; private set; }
 
 	/// <summary>Builds the scene, fills the fields, applies the settings and calls Awake.</summary>
@@ -49,7 +61,10 @@ public static class Scene {
 		foreach (Type t in controllers) Game.AddComponent(t);
 		List<Component> all = new List<Component>(Engine.ComponentsOf(Game));
 		foreach (Type t in ownObjects) all.Add(new GameObject(t.Name).AddComponent(t));
+		SignandLocate sign = Game.GetComponent<SignandLocate>();
+		sign.drop = sign.signnation = new GameObject("SignandLocate.drop").AddComponent<Dropdown>(); // one country list
 		foreach (MonoBehaviour c in all.OfType<MonoBehaviour>()) Fill(c);
+		Wire();
 
 		Manager manager = Game.GetComponent<Manager>();
 		GameObject drag = Get<DragCameraCTRL>().gameObject;
@@ -61,6 +76,20 @@ public static class Scene {
 		Settings.Apply(settings ?? Settings.FromEnvironment());
 		Engine.Load();
 		return Game;
+	}
+
+	/// <summary>The controls the player moves, with their options, wired to the handlers that read them.</summary>
+	static void Wire() {
+		BankCTRL bank = Game.GetComponent<BankCTRL>();
+		bank.deposlider.onValueChanged.AddPersistentListener(bank, "Valcheck");
+		bank.inpu.GetComponent<Scrollbar>().onValueChanged.AddPersistentListener(bank, "Inputauction");
+		foreach (string term in new[] { "6", "12", "18", "24" }) bank.months.options.Add(new Dropdown.OptionData(term, null));
+		bank.months.onValueChanged.AddPersistentListener(bank, "Calculator");
+		Player player = Game.GetComponent<Player>();
+		player.at1.GetComponent<Scrollbar>().onValueChanged.AddPersistentListener(player, "AtValChange");
+		SignandLocate sign = Game.GetComponent<SignandLocate>();
+		sign.drop.options.Add(new Dropdown.OptionData("-", null)); // the first country is option 1 (NationtmpGet)
+		sign.drop.onValueChanged.AddPersistentListener(sign, "NationtmpGet");
 	}
 
 	public static T Get<T>() where T : Component {
@@ -95,6 +124,7 @@ public static class Scene {
 			if (controllerFields.Contains(field)) return Game;
 			GameObject go = new GameObject(name);
 			if (prefabFields.Contains(name)) Prefab(go);
+			if (popups.Contains(name) || popups.Contains(name.Split('[')[0])) go.SetActive(false);
 			return go;
 		}
 		if (typeof(Component).IsAssignableFrom(type)) {

@@ -15,7 +15,7 @@ public class BankTests {
 	public void DepositOnceAMonthEarnsInterestAndWithdrawsWhole() {
 		using (Play play = new Play()) {
 			BankCTRL bank = Bank(play);
-			play.Do("wait 5", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 0", "set BankCTRL.deposlider 0.5", "BankCTRL.Valcheck");
+			play.Do("wait 5", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 0", "set BankCTRL.deposlider 0.5");
 			Assert.Equal("499,999,999", play.Text("BankCTRL.deptext[6]"));
 			play.Do("BankCTRL.DepoBtcall 2", "BankCTRL.CallDeposit");
 			Assert.Equal("499,999,999", play.Text("BankCTRL.aa[3]"));
@@ -25,12 +25,26 @@ public class BankTests {
 			Assert.StartsWith("Feb", play.Text("Manager.timetext"));
 			Assert.True(bank.depo[1].interactable);
 			long before = Money(play);
-			play.Do("BankCTRL.DepoBtcall 1", "set BankCTRL.deposlider 0.1", "BankCTRL.Valcheck");
+			play.Do("BankCTRL.DepoBtcall 1", "set BankCTRL.deposlider 0.1");
 			Assert.Equal("504,999,998", play.Text("BankCTRL.deptext[6]"));
 			play.Do("BankCTRL.DepoBtcall 2");
 			Assert.Equal(before + 504999998, Money(play));
 			Assert.Equal("0", play.Text("BankCTRL.aa[3]"));
 			Assert.Empty(play.Errors);
+		}
+	}
+
+	[Fact]
+	public void ReopenedDepositLeavesNothingToMoveUntilTheSliderMoves() {
+		using (Play play = new Play()) {
+			play.Do("wait 5", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 0", "set BankCTRL.deposlider 0.25", "BankCTRL.DepoBtcall 2");
+			play.Do("wait 1700", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 1");
+			Assert.Equal("0", play.Text("BankCTRL.deptext[6]"));
+			long money = Money(play);
+			long saved = Bank(play).DepositAmount();
+			play.Do("BankCTRL.DepoBtcall 2");
+			Assert.Equal(money, Money(play));
+			Assert.Equal(saved, Bank(play).DepositAmount());
 		}
 	}
 
@@ -181,7 +195,7 @@ public class BankTests {
 			int x = int.Parse(lot[0]), y = int.Parse(lot[1]);
 			long price = play.Get<Sector>().PointPrice(x, y);
 			Assert.Equal(play.Get<TownCTRL>().Adress(x, y), play.Text("BankCTRL.Binfo[0]"));
-			play.Do("set BankCTRL.inpu 1", "BankCTRL.Inputauction");
+			play.Do("set BankCTRL.inpu 1");
 			long bid = price / 2 + price;
 			Assert.Equal(N(bid), play.Text("BankCTRL.Binfo[5]"));
 			play.Do("BankCTRL.Submit");
@@ -206,7 +220,7 @@ public class BankTests {
 			play.Do("wait 5", "wait 1700", "BankCTRL.AuctionView", "BankCTRL.AuBtCheck 0");
 			Assert.Equal("Feb  2", play.Text("Manager.timetext"));
 			Assert.Equal(2, play.Field(bank, "aucmode"));
-			play.Do("set BankCTRL.inpu 0", "BankCTRL.Inputauction");
+			play.Do("set BankCTRL.inpu 0.1", "set BankCTRL.inpu 0");
 			long deposit = long.Parse(play.Text("BankCTRL.Binfo[6]").Replace(",", ""));
 			long money = Money(play);
 			play.Do("BankCTRL.Submit");
@@ -230,7 +244,7 @@ public class BankTests {
 			play.Do("Player.Incomming -1020999999", "BankCTRL.CallFairyInfo", "BankCTRL.IntoFairy 0");
 			Assert.Equal(English.fairytell[2], play.Text("BankCTRL.fairytell"));
 			Assert.Equal(English.fairy1[0] + "22,000,000 G", play.Text("BankCTRL.fairy1[0]"));
-			play.Do("set BankCTRL.months 1", "BankCTRL.Calculator");
+			play.Do("set BankCTRL.months 1");
 			Assert.Equal(English.fairy1[4] + "54,503,036 G", play.Text("BankCTRL.fairy1[4]"));
 			play.Do("BankCTRL.LoanActivate");
 			Assert.Equal(3200000, Money(play));
@@ -250,7 +264,7 @@ public class BankTests {
 	[Fact]
 	public void LoanSharkCollectsWhenDueAndRefusesErasingWithoutGold() {
 		using (Play play = new Play()) {
-			play.Do("wait 5", "Player.Incomming -1020999999", "BankCTRL.IntoFairy 0", "set BankCTRL.months 0", "BankCTRL.Calculator", "BankCTRL.LoanActivate");
+			play.Do("wait 5", "Player.Incomming -1020999999", "BankCTRL.IntoFairy 0", "set BankCTRL.months 1", "set BankCTRL.months 0", "BankCTRL.LoanActivate");
 			for (int i = 0; i < 5; i++) play.Do("BankCTRL.GoldMonthCall");
 			Assert.Equal(3200000, Money(play));
 			Assert.Contains("AllPopupManager.InstantPopups(Clone)/3: " + English.fairytell[9], play.Do("BankCTRL.GoldMonthCall"));

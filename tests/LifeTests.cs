@@ -267,7 +267,7 @@ public class LifeTests {
 			play.Do("wait 5");
 			long[] moneys = { 0, 2000000000, 0, 0, 0 };
 			Rivals(play, moneys);
-			play.Do("Player.AtValChange 0.5", "Player.AtPoint 1");
+			play.Do("set Player.at1 0.5", "Player.AtPoint 1");
 			Assert.Equal("499,999,999", play.Text("Player.atText[0]"));
 			play.Do("Player.Attack");
 			Assert.Equal(500000000, Money(play));
@@ -290,7 +290,7 @@ public class LifeTests {
 			play.Do("wait 5");
 			long[] moneys = new long[5];
 			MainviewCTRL main = Rivals(play, moneys);
-			play.Do("Player.AtValChange 0", "Player.AtPoint 0", "Player.Attack", "wait 3");
+			play.Do("set Player.at1 0", "Player.AtPoint 0", "Player.Attack", "wait 3");
 			Assert.Empty(Popups());
 			Assert.True(main.atPop.activeInHierarchy);
 			Assert.Equal(999999999, Money(play));
@@ -456,6 +456,17 @@ public class LifeTests {
 			play.Do("click AllPopupManager.InstantPopups(Clone)");
 			Assert.Empty(Popups());
 			Assert.Empty(play.Errors);
+		}
+	}
+
+	[Fact]
+	public void PopupPrintsOnWhenOpenedAndOffWhenClosed() {
+		using (Play play = new Play()) {
+			play.Do("wait 5");
+			Assert.Contains("[on] AllPopupManager.goldpop[0]", play.Do("AllPopupManager.GoldPop 1"));
+			Assert.Contains("[off] AllPopupManager.goldpop[0]", play.Do("AllPopupManager.Accept"));
+			Assert.Contains("[on] AllPopupManager.InstantPopups(Clone)", play.Do("AllPopupManager.StringPopups Title Body"));
+			Assert.Contains("[off] AllPopupManager.InstantPopups(Clone)", play.Do("click AllPopupManager.InstantPopups(Clone)"));
 		}
 	}
 

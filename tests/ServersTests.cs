@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -35,7 +36,7 @@ public class ServersTests {
 			Assert.Equal("Enter your name.", SignUp(play, "A", "1234"));
 			Assert.Equal("Enter your password", SignUp(play, "Alice", "1"));
 			Assert.Equal("Choose your country", SignUp(play, "Alice", "1234"));
-			play.Do("set SignandLocate.drop 64", "SignandLocate.NationtmpGet 64");
+			play.Do("set SignandLocate.drop 64");
 			Assert.Equal("Name is too long(Maximum 14 characters)", SignUp(play, "Alicealicealice", "1234"));
 			Assert.Equal("Password too long", SignUp(play, "Alice", "123456789012345"));
 			foreach (string bad in new[] { "Al,ice", "Al/ice", "Al\"ice" })
@@ -49,6 +50,19 @@ public class ServersTests {
 			Assert.Equal("Alice", play.Text("SignandLocate.leaderboardranks1[0]/2"));
 			Assert.Equal("Username already exists.", SignUp(play, "Alice", "5678"));
 			Assert.Equal("[\"Alice\",63]", s.Login.LogIn("Alice", "1234"));
+			Assert.Empty(play.Errors);
+		}
+	}
+
+	[Fact]
+	public void CountryPickedAtSignUpIsTheOneTheAccountGets() {
+		using (StandInServers s = StandInServers.Start(0, 0))
+		using (Play play = new Play(settings: Local(s))) {
+			play.Do("wait 5", "SignandLocate.Signin", "set SignandLocate.drop 500");
+			SignUp(play, "Alice", "1234");
+			UnityEngine.UI.Dropdown drop = play.Get<SignandLocate>().drop;
+			Assert.Equal("ZIMBABWE", drop.options[drop.value].text);
+			Assert.Equal("[\"Alice\",122]", s.Login.LogIn("Alice", "1234"));
 			Assert.Empty(play.Errors);
 		}
 	}
@@ -71,6 +85,24 @@ public class ServersTests {
 			Assert.False(play.Get<SignandLocate>().rankpop[1].activeInHierarchy);
 			Assert.Empty(play.Errors);
 		}
+	}
+
+	[Fact]
+	public void LoginIsKeptAcrossARestart() {
+		string data = Directory.CreateTempSubdirectory("game").FullName;
+		using (StandInServers s = StandInServers.Start(0, 0)) {
+			Account(s, "Lee", "12", 5);
+			using (Play play = new Play(data, settings: Local(s))) {
+				play.Do("wait 5", "SignandLocate.LeaderboardCall");
+				LogIn(play, "Lee", "12");
+			}
+			using (Play play = new Play(data, settings: Local(s))) {
+				play.Do("wait 5", "SignandLocate.LeaderboardCall", "wait 1");
+				Assert.Equal("Welcome! Lee", play.Text("SignandLocate.welcome/0"));
+				Assert.NotEqual("Need Login", play.Text("RankFrontview.merank[0]"));
+			}
+		}
+		Directory.Delete(data, true);
 	}
 
 	[Fact]
@@ -142,6 +174,18 @@ public class ServersTests {
 	}
 
 	[Fact]
+	public void RefusedCellPurchaseLeavesNothingToPayBackOnAFailedRefresh() {
+		using (Play play = new Play()) {
+			play.Do("wait 5", "SignandLocate.setGn Lee", "SignandLocate.setGna 5");
+			long money = play.Get<Player>().GetMoney();
+			play.Do("set SignandLocate.valueaa[0] 100000", "SignandLocate.WritePoint 0", "SignandLocate.YesNoPpo 2", "SignandLocate.YesCall");
+			Assert.Equal("Not enough Gold", play.Text("SignandLocate.asdtext"));
+			play.Do("SignandLocate.PressRefreshbt", "wait 1");
+			Assert.Equal(money, play.Get<Player>().GetMoney());
+		}
+	}
+
+	[Fact]
 	public void FrontViewShowsTopTwoMyRanksAndTimeToTheReset() {
 		using (StandInServers s = StandInServers.Start(0, 0)) {
 			DateTime reset = new DateTime(2030, 1, 5, 15, 0, 0, DateTimeKind.Utc);
@@ -202,7 +246,7 @@ public class ServersTests {
 			Assert.Matches(new Regex("^Until Reset: [0-6]Day [0-9]+Hour [0-9]+Min$"), play.Text("RankFrontview.timetext"));
 			play.Do("SignandLocate.LeaderboardCall", "wait 1");
 			Assert.Equal("Server busy. Please try again.", play.Text("SignandLocate.noticetext2"));
-			play.Do("set SignandLocate.drop 64", "SignandLocate.NationtmpGet 64");
+			play.Do("SignandLocate.Signin", "set SignandLocate.drop 64");
 			SignUp(play, "Alice", "1234");
 			Assert.Equal("Server busy. Please try again.", play.Text("SignandLocate.noticetext"));
 			Assert.Equal("", play.Get<SignandLocate>().Gn());

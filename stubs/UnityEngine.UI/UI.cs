@@ -2,7 +2,9 @@
  * Stand-in for the engine's UI kit (UnityEngine.UI) and its events (UnityEngine.Events): plain
  * components that hold what the scripts set, and a UnityEvent that calls its listeners. A listener
  * the scene wires (a persistent call: target and method name) follows the copy on Instantiate, as
- * the engine's serialized calls do; one added in code does not.
+ * the engine's serialized calls do; one added in code does not. A Slider, Scrollbar, Dropdown or
+ * Toggle sends onValueChanged with the new value whenever its value changes, also when a script
+ * sets it; a wired method that takes one argument gets the value.
  */
 using System.Collections.Generic;
 using System.Reflection;
@@ -21,8 +23,12 @@ namespace UnityEngine.Events {
 			persistent.Add(new KeyValuePair<MonoBehaviour, string>(target, method));
 		}
 
-		public void Invoke() {
-			foreach (KeyValuePair<MonoBehaviour, string> p in persistent.ToArray()) Engine.Send(p.Key, p.Value);
+		public void Invoke() { Call(); }
+
+		protected void Call(params object[] value) {
+			foreach (KeyValuePair<MonoBehaviour, string> p in persistent.ToArray()) {
+				Engine.Send(p.Key, p.Value, Engine.Message(p.Key, p.Value, value.Length) != null ? value : new object[0]);
+			}
 			foreach (UnityAction call in listeners.ToArray()) {
 				try {
 					call();
@@ -33,13 +39,18 @@ namespace UnityEngine.Events {
 		}
 
 		internal UnityEvent CopyFor(Dictionary<Object, Object> map) {
-			UnityEvent copy = new UnityEvent();
+			UnityEvent copy = (UnityEvent)System.Activator.CreateInstance(GetType());
 			foreach (KeyValuePair<MonoBehaviour, string> p in persistent) {
 				Object target;
 				copy.persistent.Add(new KeyValuePair<MonoBehaviour, string>(map.TryGetValue(p.Key, out target) ? (MonoBehaviour)target : p.Key, p.Value));
 			}
 			return copy;
 		}
+	}
+
+	/// <summary>An event that carries a value: a control's onValueChanged.</summary>
+	public class UnityEvent<T0> : UnityEvent {
+		public void Invoke(T0 value) { Call(value); }
 	}
 }
 
@@ -73,15 +84,30 @@ namespace UnityEngine.UI {
 	}
 
 	public class Toggle : Selectable {
-		public bool isOn;
+		bool on;
+		public Events.UnityEvent<bool> onValueChanged = new Events.UnityEvent<bool>();
+		public bool isOn {
+			get { return on; }
+			set { if (on != value) { on = value; onValueChanged.Invoke(value); } }
+		}
 	}
 
 	public class Slider : Selectable {
-		public float value;
+		float current;
+		public Events.UnityEvent<float> onValueChanged = new Events.UnityEvent<float>();
+		public float value {
+			get { return current; }
+			set { if (current != value) { current = value; onValueChanged.Invoke(value); } }
+		}
 	}
 
 	public class Scrollbar : Selectable {
-		public float value;
+		float current;
+		public Events.UnityEvent<float> onValueChanged = new Events.UnityEvent<float>();
+		public float value {
+			get { return current; }
+			set { if (current != value) { current = value; onValueChanged.Invoke(value); } }
+		}
 	}
 
 	/// <summary>What is typed shows in its Text (textComponent), as the engine's field does.</summary>
@@ -94,9 +120,19 @@ namespace UnityEngine.UI {
 		}
 	}
 
+	/// <summary>The value stays within the options; with none it does not change.</summary>
 	public class Dropdown : Selectable {
-		public int value;
+		int selected;
 		public List<OptionData> options = new List<OptionData>();
+		public Events.UnityEvent<int> onValueChanged = new Events.UnityEvent<int>();
+		public int value {
+			get { return selected; }
+			set {
+				if (options.Count == 0) return;
+				int picked = System.Math.Max(0, System.Math.Min(value, options.Count - 1));
+				if (selected != picked) { selected = picked; onValueChanged.Invoke(picked); }
+			}
+		}
 
 		public class OptionData {
 			public string text;

@@ -104,17 +104,23 @@ namespace UnityEngine {
 
 		/// <summary>Calls a method of a script by name, as the engine's messages do; exceptions are logged.</summary>
 		public static object Send(MonoBehaviour b, string method, params object[] args) {
-			string key = b.GetType().FullName + "." + method + "/" + args.Length;
+			MethodInfo m = Message(b, method, args.Length);
+			if (m == null) return null;
+			return Guard(b, m, args);
+		}
+
+		/// <summary>The script's method of that name taking that many arguments, or null.</summary>
+		public static MethodInfo Message(MonoBehaviour b, string method, int count) {
+			string key = b.GetType().FullName + "." + method + "/" + count;
 			MethodInfo m;
 			if (!messages.TryGetValue(key, out m)) {
 				for (Type t = b.GetType(); t != null && m == null; t = t.BaseType) {
 					m = t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-						.FirstOrDefault(x => x.Name == method && x.GetParameters().Length == args.Length);
+						.FirstOrDefault(x => x.Name == method && x.GetParameters().Length == count);
 				}
 				messages[key] = m;
 			}
-			if (m == null) return null;
-			return Guard(b, m, args);
+			return m;
 		}
 
 		/// <summary>Runs a script's method; an IEnumerator it returns runs as a coroutine.</summary>
