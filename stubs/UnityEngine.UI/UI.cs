@@ -51,6 +51,13 @@ namespace UnityEngine.Events {
 	/// <summary>An event that carries a value: a control's onValueChanged.</summary>
 	public class UnityEvent<T0> : UnityEvent {
 		public void Invoke(T0 value) { Call(value); }
+
+		/// <summary>A control's value set: kept and sent only when it changes.</summary>
+		internal void Change(ref T0 current, T0 value) {
+			if (EqualityComparer<T0>.Default.Equals(current, value)) return;
+			current = value;
+			Invoke(value);
+		}
 	}
 }
 
@@ -88,7 +95,7 @@ namespace UnityEngine.UI {
 		public Events.UnityEvent<bool> onValueChanged = new Events.UnityEvent<bool>();
 		public bool isOn {
 			get { return on; }
-			set { if (on != value) { on = value; onValueChanged.Invoke(value); } }
+			set { onValueChanged.Change(ref on, value); }
 		}
 	}
 
@@ -97,7 +104,7 @@ namespace UnityEngine.UI {
 		public Events.UnityEvent<float> onValueChanged = new Events.UnityEvent<float>();
 		public float value {
 			get { return current; }
-			set { if (current != value) { current = value; onValueChanged.Invoke(value); } }
+			set { onValueChanged.Change(ref current, value); }
 		}
 	}
 
@@ -106,7 +113,7 @@ namespace UnityEngine.UI {
 		public Events.UnityEvent<float> onValueChanged = new Events.UnityEvent<float>();
 		public float value {
 			get { return current; }
-			set { if (current != value) { current = value; onValueChanged.Invoke(value); } }
+			set { onValueChanged.Change(ref current, value); }
 		}
 	}
 
@@ -128,9 +135,7 @@ namespace UnityEngine.UI {
 		public int value {
 			get { return selected; }
 			set {
-				if (options.Count == 0) return;
-				int picked = System.Math.Max(0, System.Math.Min(value, options.Count - 1));
-				if (selected != picked) { selected = picked; onValueChanged.Invoke(picked); }
+				if (options.Count > 0) onValueChanged.Change(ref selected, System.Math.Max(0, System.Math.Min(value, options.Count - 1)));
 			}
 		}
 
