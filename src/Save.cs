@@ -1,11 +1,12 @@
 /*
- * Starts the game and keeps it on disk. On Awake it loads save.json from Application.persistentDataPath,
- * so that the first view (language, every Start) shows the saved game. At the end of the first frame,
- * with no readable save, it sets up a new game that begins with the tutorial (company names need the
- * language); then it sets Loading, which lets Manager run the clock. Ticks missed while the game was
- * closed go through Manager.AbsenceCalcul and are reported in a notice. The leaderboard login
- * (SignandLocate) is kept with the game. Quitting or pausing writes save.json again. BackupSave writes the same data to backup.json, and
- * the backup popup can restore it once a month (PlayerPrefs "Load", cleared by Manager each month).
+ * Starts the game and keeps it on disk. On Awake it loads save.json from
+ * Application.persistentDataPath, so that the first view (language, every Start) shows the saved
+ * game. At the end of the first frame, with no readable save, it sets up a new game that begins with
+ * the tutorial (company names need the language); then it sets Loading, which lets Manager run the
+ * clock. Ticks missed while the game was closed go through Manager.AbsenceCalcul and are reported in
+ * a notice. The leaderboard login (SignandLocate) is kept with the game. Quitting or pausing writes
+ * save.json again. BackupSave writes the same data to backup.json, and the backup popup can restore
+ * it once a month (PlayerPrefs "Load", cleared by Manager each month).
  */
 using System.Collections;
 using System.IO;
