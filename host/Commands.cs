@@ -4,7 +4,8 @@
  *   set Component.field[i] value    typing or picking: Text/InputField text, Dropdown value,
  *                                   Slider/Scrollbar value, Toggle isOn
  *   wait seconds                    runs the frames of that much game time
- *   click name                      presses the Button of an object made at run time
+ *   click name                      presses the Button of an object: a popup made at run time,
+ *                                   or the close button of a popup that the scene closes
  *   drag dx dy                      a one-finger drag for one frame
  *   place name                      where the object of that name is: position, rotation, scale
  *   screen                          every active Text that holds text

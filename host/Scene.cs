@@ -4,7 +4,8 @@
  * (array items too) gets an object or blank asset of its own, named "Component.field[i]". The
  * pools, the town drag camera, Admob, CameraResolution and the tween samples sit on objects of
  * their own; the prefabs that the scripts copy are kept out of the scene. The popups that the
- * scripts open start switched off; the controls the player moves send their value changes to the
+ * scripts open start switched off, and those that no script closes have the close button that
+ * switches them off; the controls the player moves send their value changes to the
  * handlers that read them. Fields are filled before any Awake. The host and the tests both build
  * the game here.
  */
@@ -50,6 +51,15 @@ public static class Scene {
 		"Save.datapop", "SignandLocate.rankpop", "SignandLocate.notice", "SignandLocate.notice2", "SignandLocate.yesnopop",
 		"SignandLocate.asd", "SignandLocate.loginLoading", "SignandLocate.loadingani", "TaxCTRL.taxpop", "WorkCTRL.wopops",
 		"WorkCTRL.promotepop", "Tutorial.totalbase"
+	};
+
+	/// <summary>Popups that no script switches off: the scene's close button on each does.</summary>
+	static readonly HashSet<string> closedByButton = new HashSet<string> {
+		"AllPopupManager.townPopups", "AllPopupManager.shop", "AllPopupManager.mystock", "AllPopupManager.eindexpop",
+		"AllPopupManager.MainViewPops", "AllPopupManager.noticepop[0]", "BankCTRL.bankingpops", "TownCTRL.checkpop[0]",
+		"Player.reviewtexts[0]", "Save.datapop", "SignandLocate.rankpop[0]", "SignandLocate.rankpop[2]",
+		"SignandLocate.notice", "SignandLocate.notice2", "SignandLocate.asd", "TaxCTRL.taxpop", "WorkCTRL.wopops",
+		"WorkCTRL.promotepop"
 	};
 
 	public static GameObject Game { get; private set; }
@@ -125,6 +135,7 @@ public static class Scene {
 			GameObject go = new GameObject(name);
 			if (prefabFields.Contains(name)) Prefab(go);
 			if (popups.Contains(name) || popups.Contains(name.Split('[')[0])) go.SetActive(false);
+			if (closedByButton.Contains(name) || closedByButton.Contains(name.Split('[')[0])) CloseButton(go);
 			return go;
 		}
 		if (typeof(Component).IsAssignableFrom(type)) {
@@ -135,6 +146,13 @@ public static class Scene {
 		UnityEngine.Object asset = (UnityEngine.Object)Activator.CreateInstance(type);
 		asset.name = name;
 		return asset;
+	}
+
+	/// <summary>The popup's close button: it switches the popup off (the shop's also plays ShopClose's sound).</summary>
+	static void CloseButton(GameObject popup) {
+		Button close = popup.AddComponent<Button>();
+		if (popup.name == "AllPopupManager.shop") close.onClick.AddPersistentListener(Game.GetComponent<AllPopupManager>(), "ShopClose");
+		close.onClick.AddListener(() => popup.SetActive(false));
 	}
 
 	/// <summary>A prefab: out of the scene; the popup prefab closes itself through its Destroys.</summary>

@@ -7,7 +7,8 @@ public class LocalizingCTRL : MonoBehaviour
 	public static int languagemode;
 	public static int langIterator;
 	
-	void Start()
+	// The language is picked on Awake, so that the texts a saved game writes on its load come out in it.
+	void Awake()
 	{
 		if(languagemode == 0)
 		{
@@ -15,8 +16,12 @@ public class LocalizingCTRL : MonoBehaviour
 			// The scripts number French 13, where the engine's 13 is Finnish and its French 14.
 			if(languagemode == (int)SystemLanguage.Finnish) languagemode = (int)SystemLanguage.English;
 			if(languagemode == (int)SystemLanguage.French) languagemode = 13;
-			GetComponent<StartLocalizing>().Operation(languagemode);
 		}
+	}
+
+	void Start()
+	{
+		GetComponent<StartLocalizing>().Operation(languagemode);
 	}
 	
 	public int langreturn()

@@ -3,8 +3,8 @@
  * Application.persistentDataPath, so that the first view (language, every Start) shows the saved
  * game. At the end of the first frame, with no readable save, it sets up a new game that begins with
  * the tutorial (company names need the language); then it sets Loading, which lets Manager run the
- * clock. Ticks missed while the game was closed go through Manager.AbsenceCalcul and are reported in
- * a notice. The leaderboard login (SignandLocate) is kept with the game. Quitting or pausing writes
+ * clock. Ticks missed while the game was closed go through Manager.AbsenceCalcul; a notice reports
+ * the days missed, when there is at least one. The leaderboard login (SignandLocate) is kept with the game. Quitting or pausing writes
  * save.json again. BackupSave writes the same data to backup.json, and the backup popup can restore
  * it once a month (PlayerPrefs "Load", cleared by Manager each month).
  */
@@ -95,7 +95,7 @@ public class Save : MonoBehaviour {
 			int absence = (int)((System.DateTime.UtcNow - data.time).TotalSeconds / 0.9);
 			if(absence > 0){
 				managers.AbsenceCalcul(absence);
-				allpops.NoticePop(2, absence / 60);
+				if(absence >= 60) allpops.NoticePop(2, absence / 60);
 			}
 		}
 		ViewAll();

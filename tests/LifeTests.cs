@@ -467,6 +467,8 @@ public class LifeTests {
 			Assert.Contains("[off] AllPopupManager.goldpop[0]", play.Do("AllPopupManager.Accept"));
 			Assert.Contains("[on] AllPopupManager.InstantPopups(Clone)", play.Do("AllPopupManager.StringPopups Title Body"));
 			Assert.Contains("[off] AllPopupManager.InstantPopups(Clone)", play.Do("click AllPopupManager.InstantPopups(Clone)"));
+			Assert.Contains("[on] AllPopupManager.eindexpop", play.Do("AllPopupManager.Eindexpop"));
+			Assert.Contains("[off] AllPopupManager.eindexpop", play.Do("click AllPopupManager.eindexpop"));
 		}
 	}
 
@@ -481,7 +483,7 @@ public class LifeTests {
 			int gold = Gold(play);
 			Assert.Contains(play.Do("Player.ReviewGo"), l => l.StartsWith("log: OpenURL: "));
 			Assert.Equal(gold + 15, Gold(play));
-			request.SetActive(false);
+			play.Do("click Player.reviewtexts[0]");
 			player.TotalMoneyBank();
 			Assert.False(request.activeInHierarchy);
 		}

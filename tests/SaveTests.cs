@@ -29,11 +29,20 @@ public class SaveTests {
 	[Fact]
 	public void TimeAwayReplaysTheMissedTicks() {
 		string data = Directory.CreateTempSubdirectory("game").FullName;
-		using (Play play = new Play(data)) play.Do("wait 5");
 		string file = Path.Combine(data, "save.json");
-		JObject save = JObject.Parse(File.ReadAllText(file));
-		save["time"] = DateTime.UtcNow.AddMinutes(-10);
-		File.WriteAllText(file, save.ToString());
+		Action<int> away = seconds => {
+			JObject save = JObject.Parse(File.ReadAllText(file));
+			save["time"] = DateTime.UtcNow.AddSeconds(-seconds);
+			File.WriteAllText(file, save.ToString());
+		};
+		using (Play play = new Play(data)) play.Do("wait 5");
+		away(30);
+		using (Play play = new Play(data)) {
+			play.Do("wait 2");
+			Assert.Equal("Jan  1", play.Text("Manager.timetext"));
+			Assert.DoesNotContain("[on] AllPopupManager.noticepop[0]", play.Output);
+		}
+		away(600);
 		using (Play play = new Play(data)) {
 			play.Do("wait 2");
 			// 600 s away at one tick per 0.9 s: 666 ticks, eleven days.
@@ -52,6 +61,18 @@ public class SaveTests {
 			Assert.Contains("Player.moneytext: 999,998,999", play.Output);
 			Assert.DoesNotContain("[on] Player.reviewtexts[0]", play.Output);
 			Assert.False(play.Get<Player>().reviewtexts[0].activeInHierarchy);
+		}
+		Directory.Delete(data, true);
+	}
+
+	[Fact]
+	public void RestartedGameKeepsThePlayersLanguage() {
+		string data = Directory.CreateTempSubdirectory("game").FullName;
+		using (Play play = new Play(data, lang: "ko_KR.UTF-8")) play.Do("wait 5", "StocksCTRL.RecPay 1", "wait 10");
+		using (Play play = new Play(data, lang: "ko_KR.UTF-8")) {
+			play.Do("wait 10");
+			Assert.Equal(Korean.tutorial1[0], play.Text("Tutorial.saytext"));
+			Assert.Equal(Korean.StockPro[0], play.Text("StocksCTRL.recom[0]"));
 		}
 		Directory.Delete(data, true);
 	}
