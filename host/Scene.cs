@@ -134,8 +134,8 @@ public static class Scene {
 			if (controllerFields.Contains(field)) return Game;
 			GameObject go = new GameObject(name);
 			if (prefabFields.Contains(name)) Prefab(go);
-			if (popups.Contains(name) || popups.Contains(name.Split('[')[0])) go.SetActive(false);
-			if (closedByButton.Contains(name) || closedByButton.Contains(name.Split('[')[0])) CloseButton(go);
+			if (Listed(popups, name)) go.SetActive(false);
+			if (Listed(closedByButton, name)) CloseButton(go);
 			return go;
 		}
 		if (typeof(Component).IsAssignableFrom(type)) {
@@ -146,6 +146,11 @@ public static class Scene {
 		UnityEngine.Object asset = (UnityEngine.Object)Activator.CreateInstance(type);
 		asset.name = name;
 		return asset;
+	}
+
+	/// <summary>Whether the set names the object, itself or by its field (which stands for all its items).</summary>
+	static bool Listed(HashSet<string> names, string name) {
+		return names.Contains(name) || names.Contains(name.Split('[')[0]);
 	}
 
 	/// <summary>The popup's close button: it switches the popup off (the shop's also plays ShopClose's sound).</summary>

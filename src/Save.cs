@@ -4,9 +4,10 @@
  * game. At the end of the first frame, with no readable save, it sets up a new game that begins with
  * the tutorial (company names need the language); then it sets Loading, which lets Manager run the
  * clock. Ticks missed while the game was closed go through Manager.AbsenceCalcul; a notice reports
- * the days missed, when there is at least one. The leaderboard login (SignandLocate) is kept with the game. Quitting or pausing writes
- * save.json again. BackupSave writes the same data to backup.json, and the backup popup can restore
- * it once a month (PlayerPrefs "Load", cleared by Manager each month).
+ * the days missed, when there is at least one. The leaderboard login (SignandLocate) is kept with
+ * the game. Quitting or pausing writes save.json again. BackupSave writes the same data to
+ * backup.json, and the backup popup can restore it once a month (PlayerPrefs "Load", cleared by
+ * Manager each month).
  */
 using System.Collections;
 using System.IO;
