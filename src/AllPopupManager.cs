@@ -1249,6 +1249,7 @@ public class AllPopupManager : MonoBehaviour {
             code1.text = "Can not use codemode";
             codeokbt.GetComponent<Button>().interactable = true;
         }
+        www.Dispose();
         yield break;
     }
     void CodeSavemo(string asd)

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading.Tasks;
 using CodeStage.AntiCheat.ObscuredTypes;
 using UnityEngine;
 using UnityEngine.UI;
@@ -215,7 +216,8 @@ public class RankFrontview : MonoBehaviour
     }
     private void Timers()
     {
-        GetDateTime();
+        // the time servers are asked off the main thread, so that a slow one holds up no frame; the count reads the last answer
+        Task.Run(() => GetDateTime());
         DateTime LastDateTime = default(DateTime);
         DateTime LastDateTimes = default(DateTime);
         if (IsLoadDateTime)

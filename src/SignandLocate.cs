@@ -284,9 +284,12 @@ public class SignandLocate : MonoBehaviour
 
 	public void Signin()
 	{
-		for (int i = 0; i < 123; i++)
+		if (signnation.options.Count < 123) // the nations are listed on the first opening only
 		{
-			signnation.options.Add(new Dropdown.OptionData(nationname[i], nationflag[i]));
+			for (int i = 0; i < 123; i++)
+			{
+				signnation.options.Add(new Dropdown.OptionData(nationname[i], nationflag[i]));
+			}
 		}
 		manager.GetComponent<AllPopupManager>().PageOpen();
 		rankpop[2].transform.localScale = new Vector3(45, 45, 45);
@@ -441,6 +444,7 @@ public class SignandLocate : MonoBehaviour
 		else
 		{
 			rankpop[3].SetActive(false);
+			ServerBusy(true);
 		}
 	}
 

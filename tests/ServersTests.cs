@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text.RegularExpressions;
+using System.Threading;
 using Xunit;
 
 // The online jobs against the stand-in servers (stubs/servers) on 127.0.0.1, each test with its own.
@@ -58,7 +62,8 @@ public class ServersTests {
 	public void CountryPickedAtSignUpIsTheOneTheAccountGets() {
 		using (StandInServers s = StandInServers.Start(0, 0))
 		using (Play play = new Play(settings: Local(s))) {
-			play.Do("wait 5", "SignandLocate.Signin", "set SignandLocate.drop 500");
+			// the sign-up opened a second time lists each country once
+			play.Do("wait 5", "SignandLocate.Signin", "click SignandLocate.rankpop[2]", "SignandLocate.Signin", "set SignandLocate.drop 500");
 			SignUp(play, "Alice", "1234");
 			UnityEngine.UI.Dropdown drop = play.Get<SignandLocate>().drop;
 			Assert.Equal("ZIMBABWE", drop.options[drop.value].text);
@@ -198,6 +203,8 @@ public class ServersTests {
 			Account(s, "Lee", "12", 5);
 			using (Play play = new Play(settings: Local(s))) {
 				play.Do("wait 5");
+				TimeAnswered(play);
+				play.Do("RankFrontview.Show", "wait 1");
 				Assert.Equal("Kim", play.Text("RankFrontview.toprank[0]"));
 				Assert.Equal("Park", play.Text("RankFrontview.toprank[1]"));
 				Assert.Equal("Need Login", play.Text("RankFrontview.merank[0]"));
@@ -213,6 +220,27 @@ public class ServersTests {
 				Assert.Equal("No Ranker", play.Text("RankFrontview.toprank[1]"));
 				Assert.Equal("None", play.Text("RankFrontview.merank[1]"));
 				Assert.Empty(play.Errors);
+			}
+		}
+	}
+
+	// The time servers are asked off the main thread: the count shows the answer from the Show before.
+	static void TimeAnswered(Play play) {
+		Stopwatch watch = Stopwatch.StartNew();
+		while (!(bool)play.Field(play.Get<RankFrontview>(), "IsLoadDateTime") && watch.Elapsed < TimeSpan.FromSeconds(10)) Thread.Sleep(10);
+	}
+
+	[Fact]
+	public void ASilentTimeServerHoldsUpNoFrame() {
+		using (UdpClient silent = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0))) {
+			Dictionary<string, string> settings = new Dictionary<string, string>(Play.Offline);
+			settings["TIME_PORT"] = ((IPEndPoint)silent.Client.LocalEndPoint).Port.ToString();
+			using (Play play = new Play(settings: settings)) {
+				play.Do("wait 5");
+				Stopwatch watch = Stopwatch.StartNew();
+				play.Do("RankFrontview.Show");
+				Assert.True(watch.Elapsed < TimeSpan.FromSeconds(1), "Show took " + watch.Elapsed); // a silent server is waited for 2 s
+				Assert.Matches(new Regex("^Until Reset: [0-6]Day [0-9]+Hour [0-9]+Min$"), play.Text("RankFrontview.timetext"));
 			}
 		}
 	}

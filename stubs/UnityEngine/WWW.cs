@@ -15,7 +15,7 @@ namespace UnityEngine {
 		public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
 	}
 
-	public class WWW {
+	public class WWW : IDisposable {
 		static readonly HttpClient client = new HttpClient(new HttpClientHandler { UseProxy = false }) { Timeout = TimeSpan.FromSeconds(10) };
 		readonly Task request;
 		string body = "", failure;
@@ -25,7 +25,7 @@ namespace UnityEngine {
 
 		async Task Send(Func<Task<HttpResponseMessage>> send) {
 			try {
-				HttpResponseMessage response = await send();
+				using HttpResponseMessage response = await send();
 				body = await response.Content.ReadAsStringAsync();
 				if (!response.IsSuccessStatusCode) failure = (int)response.StatusCode + " " + response.ReasonPhrase;
 			} catch (Exception e) {
@@ -36,5 +36,6 @@ namespace UnityEngine {
 		internal void Wait() { request.Wait(); }
 		public string text { get { Wait(); return body; } }
 		public string error { get { Wait(); return failure; } }
+		public void Dispose() { } // the request keeps nothing open once it is done
 	}
 }
