@@ -53,7 +53,7 @@ public class DragCameraCTRL : MonoBehaviour {
 	}
 	private Vector3 RetrunLimit(float x,float y)
 	{
-		tmpvec = Vector3.zero;
+		tmpvec = _camara.transform.position;
 		tmpvec.x = x;
 		tmpvec.y = y;
 		return tmpvec;

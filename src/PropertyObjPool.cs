@@ -38,7 +38,7 @@ public class PropertyObjPool : MonoBehaviour
 
     public GameObject GetPoolObj()
     {
-        for (int i = 0; i < poolAmount; i++)
+        for (int i = 0; i < poolobjList.Count; i++)
         {
             if (!poolobjList[i].activeInHierarchy)
             {

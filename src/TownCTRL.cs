@@ -1145,7 +1145,10 @@ public class TownCTRL : MonoBehaviour {
                         }
                         tmpint[tmpx, tmpy] = 1;
                     }
-                    
+                    else
+                    {
+                        checkpop[1].GetComponent<Text>().text = localizes.TownBase3(0);
+                    }
                 }
                 else
                 {

@@ -251,6 +251,21 @@ public class TownTests {
 	}
 
 	[Fact]
+	public void MyPropertiesListWhileThePoolFillsAndReuseItsGrownCopies() {
+		using (Play play = new Play()) {
+			play.Get<Player>().TownOwns(0, 0, true, 5000000);
+			play.Get<Player>().TownOwns(0, 1, true, 5000000);
+			play.Do("Player.CallPropertyValPoint", "Player.CallPropertyValPoint", "wait 0.5");
+			Assert.Equal(4, Listed(play, 1).Length);
+			for (int i = 0; i < 6; i++) play.Do("Player.CallPropertyValPoint", "wait 0.1");
+			play.Do("MainviewCTRL.ResetPrpInfo");
+			for (int i = 0; i < 8; i++) play.Do("Player.CallPropertyValPoint", "wait 0.1");
+			Assert.Equal(16, Engine.Objects.Count(o => o.name == "PropertyObjPool.pooltext(Clone)"));
+			Assert.Empty(play.Errors);
+		}
+	}
+
+	[Fact]
 	public void BuildingIncomeIsPaidAndTaxedMonthly() {
 		using (Play play = Town()) {
 			Buy(play, 0, 1);
@@ -307,9 +322,11 @@ public class TownTests {
 	public void TheTownMapDragsOnCameraFourWithinItsBounds() {
 		using (Play play = Town()) {
 			Transform cam = play.Get<Manager>().AllCameras[4].transform;
+			cam.position = new Vector3(0f, 0f, -10f);
 			play.Do("Manager.CameraShot 4", "drag -1000 -1000");
 			Assert.Equal(22.28f, cam.position.x, 2);
 			Assert.Equal(1f, cam.position.y, 2);
+			Assert.Equal(-10f, cam.position.z);
 			play.Do("drag -30 30");
 			Assert.Equal(22.78f, cam.position.x, 2);
 			Assert.Equal(0.5f, cam.position.y, 2);
