@@ -1892,8 +1892,10 @@ public class BankCTRL : MonoBehaviour
             deptext[i].text = localizes.deposit(i);
 
         deptext[5].text = "";
-        deptext[6].text = "0";
         deposlider.value = 0;
+        // The slider's reset reaches Valcheck in the mode used last; the amount starts at none after it.
+        tmpmoney = 0;
+        deptext[6].text = "0";
 
         if (monthuse)
         {

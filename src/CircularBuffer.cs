@@ -37,6 +37,6 @@ public class CircularBuffer<T> {
 	}
 
 	public int Count {
-    	get { return count; }
+    	get { return queue.Count; }
 	}
 }

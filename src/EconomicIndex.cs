@@ -87,8 +87,9 @@ public class EconomicIndex : MonoBehaviour {
 					{
 						mainindex++;
 						mainindex++;
+					}else{
+						mainindex++;
 					}
-					mainindex++;
 					if(mainindex>9){
 						mainindex = 9;
 					}

@@ -192,7 +192,7 @@ public class Manager : MonoBehaviour {
 		if(speedAct){
 			dayfill.GetComponent<Image>().color = q2;
 			speedtimer--;
-			if(speedtimer < 0){
+			if(speedtimer <= 0){
 				speedAct = false;
 				speed = 0.9f;
 				speedtimer = 1800;

@@ -450,7 +450,8 @@ public class Player : MonoBehaviour
 
     public void ViewUpdate()
     {
-        
+        DeadCheck();  // 나이 체크
+
         if (money < 0)
         {
             MoneyMinusCall();
@@ -488,8 +489,6 @@ public class Player : MonoBehaviour
 
         goldbartext.text = gold.ToString("N0", cultures[LocalizingCTRL.langIterator]);
         moneytext.text = money.ToString("N0", cultures[LocalizingCTRL.langIterator]);
-
-        DeadCheck();  // 나이 체크
 
         if(ismystockviewon)
         {
@@ -627,6 +626,7 @@ public class Player : MonoBehaviour
         review = true;
         Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.tycoongame");
         gold += 15;
+        ViewUpdate();
     }
 
     public void ReviewNo()

@@ -402,7 +402,7 @@ public class StocksAI : MonoBehaviour
         }
         if (totalprofit * 0.1 > comMoney)
         {
-            debet = (long)(totalprofit * 0.05);
+            debet += (long)(totalprofit * 0.05);
             comMoney += (long)(totalprofit * 0.05);
         }
         currentStockVal = currentprice;
@@ -431,8 +431,8 @@ public class StocksAI : MonoBehaviour
         {
             researchval += 0.04f;
         }
-        now_ma = -cost3 / totalprofit * 15;
-        now_re = -cost4 / totalprofit * 15;
+        now_ma = -cost3 / (float)totalprofit * 15;
+        now_re = -cost4 / (float)totalprofit * 15;
         if (UnityEngine.Random.Range(0, 9) == 5)
         {
             now_re *= 2;
@@ -534,7 +534,6 @@ public class StocksAI : MonoBehaviour
     public float RetrunPer()
     {
         long aa = Profit / totalStock;
-        float asdf = (float)currentStockVal / (float)aa;
         if (aa == 0)
         {
             eps = 1;
@@ -543,6 +542,7 @@ public class StocksAI : MonoBehaviour
         {
             eps = (int)aa;
         }
+        float asdf = (float)currentStockVal / (float)eps;
         per = asdf;
         return asdf;
     }

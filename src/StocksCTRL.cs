@@ -372,7 +372,7 @@ public class StocksCTRL : MonoBehaviour
     {
         if (ev_result[i, j] > 2)
         {
-            if (events_num[i, j] == 4 || events_num[i, j] == 5 || events_num[i, j] == 6)
+            if (events_num[i, j] == 3 || events_num[i, j] == 4 || events_num[i, j] == 5)
             {
                 if (UnityEngine.Random.Range(0, 100) > 30)
                 {

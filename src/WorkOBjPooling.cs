@@ -1,7 +1,7 @@
 /*
  * Keeps a fixed set of inactive copies of the floating-text prefab under this object and hands out
  * the first inactive one, or null when all are showing. WorkCTRL deactivates each copy after use,
- * which returns it to the pool. current is set in Awake, so lookups must come after that.
+ * which returns it to the pool. current and the pool are set in Awake, so lookups must come after that.
  */
 using UnityEngine;
 using System.Collections.Generic;
@@ -14,9 +14,6 @@ public class WorkOBjPooling : MonoBehaviour {
 
     private void Awake() {
         current = this;
-    }
-
-    private void Start() {
         poolobjList = new List<GameObject>();
         for (int i = 0; i < poolAmount; i++) {
             GameObject obj = Instantiate(pooltext);

@@ -49,6 +49,23 @@ public class BankTests {
 	}
 
 	[Fact]
+	public void DepositAfterAnUnconfirmedWithdrawalMovesNothingUntilTheSliderMoves() {
+		using (Play play = new Play()) {
+			play.Do("wait 5", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 0", "set BankCTRL.deposlider 0.25", "BankCTRL.DepoBtcall 2");
+			// Next month: withdraw picked, the slider moved and put back, the popup left and opened again for a deposit.
+			play.Do("wait 1700", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 1", "set BankCTRL.deposlider 0.1", "set BankCTRL.deposlider 0");
+			play.Do("BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 0");
+			Assert.Equal("0", play.Text("BankCTRL.deptext[6]"));
+			long money = Money(play);
+			long saved = Bank(play).DepositAmount();
+			play.Do("BankCTRL.DepoBtcall 2");
+			Assert.Equal(money, Money(play));
+			Assert.Equal(saved, Bank(play).DepositAmount());
+			Assert.Empty(play.Errors);
+		}
+	}
+
+	[Fact]
 	public void LoanTakenThenRepaidWithItsFee() {
 		using (Play play = new Play()) {
 			play.Do("wait 5", "Player.LoanCalcul", "BankCTRL.LoanStat");

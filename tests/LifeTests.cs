@@ -78,6 +78,24 @@ public class LifeTests {
 	}
 
 	[Fact]
+	public void APoolServesATapBeforeItsStartHasRun() {
+		using (Play play = new Play()) {
+			play.Do("wait 5");
+			Work(play, 2, 0, 0);
+			GameObject late = new GameObject("LatePool");
+			late.SetActive(false);
+			late.AddComponent<WorkOBjPooling>().pooltext = play.Get<WorkOBjPooling>().pooltext;
+			late.SetActive(true); // Awake has run, Start comes with the next frame
+			long before = Money(play);
+			play.Get<WorkCTRL>().Touch();
+			Assert.Equal(before + 600, Money(play));
+			Assert.Equal(15, late.transform.childCount);
+			Assert.True(late.transform.GetChild(0).gameObject.activeInHierarchy);
+			Assert.Equal("+600G", late.transform.GetChild(0).GetComponent<TextMesh>().text);
+		}
+	}
+
+	[Fact]
 	public void MonthlySalaryIsTaxedAndTheSheetAddsUpUntilReset() {
 		using (Play play = new Play()) {
 			play.Do("wait 5");

@@ -239,6 +239,61 @@ public class StocksTests {
 	}
 
 	[Fact]
+	public void AfterABigEventRisesTrendUpAndFallsDown() {
+		using (Play play = Game(1, 0)) {
+			StocksCTRL st = play.Get<StocksCTRL>();
+			int[,] outcome = (int[,])play.Field(st, "events_num"), after = (int[,])play.Field(st, "ev_result");
+			int[,] before = new int[5, 5];
+			int[,,] prices = (int[,,])play.Field(st, "short_stocks");
+			int at = (int)play.Field(st, "arraypoint_short");
+			for (int i = 0; i < 5; i++) {
+				for (int j = 0; j < 5; j++) {
+					outcome[i, j] = i < 2 ? 3 : 6; // the two big outcomes: a rise of 22% and a fall of 22%
+					after[i, j] = 30;
+					before[i, j] = prices[i, j, at - 1];
+				}
+			}
+			play.Do("wait 45");
+			prices = (int[,,])play.Field(st, "short_stocks");
+			at = (int)play.Field(st, "arraypoint_short");
+			int rose = 0, fell = 0;
+			for (int j = 0; j < 5; j++) {
+				for (int i = 0; i < 2; i++) if (prices[i, j, at - 1] > before[i, j]) rose++;
+				for (int i = 2; i < 5; i++) if (prices[i, j, at - 1] < before[i, j]) fell++;
+			}
+			Assert.True(rose >= 8, rose + " of 10 rose");
+			Assert.True(fell >= 12, fell + " of 15 fell");
+			Assert.Empty(play.Errors);
+		}
+	}
+
+	[Fact]
+	public void ACompanysMonthGrowsItsReachKeepsItsDebtAndGivesAFinitePer() {
+		StocksAI company = new StocksAI();
+		company.FirstInitializing("Acme", 1, 30);
+		company.Incomming(1000000000, 3, 3000);
+		// Marketing and research grow by 15 times their cost's share of the revenue (14% to 21% each).
+		Assert.InRange(company.Saves().a3[3], 2.1f, 3.15f);
+		Assert.True(company.Saves().a3[2] >= 2.1f);
+
+		company = new StocksAI();
+		company.FirstInitializing("Acme", 1, 30);
+		company c = company.Saves();
+		c.a4[0] = 0;
+		c.a4[1] = 1000000;
+		company.Load(c);
+		company.Incomming(1000, 3, 3000);
+		c = company.Saves();
+		// The loss (7% interest on the debt above the month's profit) and the cash lent to keep 5% of the revenue add to the debt.
+		long profit = 1000 - 310 - 210 + c.a4[8] + c.a4[10];
+		Assert.Equal(1000000 + 70000 - profit + 50, c.a4[1]);
+
+		// A profit below one per share: earnings per share count as 1, and PER is the price.
+		Assert.Equal(3000f, company.RetrunPer());
+		Assert.Equal(1, company.Saves().a2[2]);
+	}
+
+	[Fact]
 	public void HoldingsSurviveQuitAndRestart() {
 		string data = Directory.CreateTempSubdirectory("game").FullName;
 		long paid;
