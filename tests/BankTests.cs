@@ -39,30 +39,21 @@ public class BankTests {
 		using (Play play = new Play()) {
 			play.Do("wait 5", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 0", "set BankCTRL.deposlider 0.25", "BankCTRL.DepoBtcall 2");
 			play.Do("wait 1700", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 1");
-			Assert.Equal("0", play.Text("BankCTRL.deptext[6]"));
-			long money = Money(play);
-			long saved = Bank(play).DepositAmount();
-			play.Do("BankCTRL.DepoBtcall 2");
-			Assert.Equal(money, Money(play));
-			Assert.Equal(saved, Bank(play).DepositAmount());
+			ConfirmMovesNothing(play);
+			// withdrawal: the slider moved and put back, the popup opened again for a deposit
+			play.Do("set BankCTRL.deposlider 0.1", "set BankCTRL.deposlider 0", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 0");
+			ConfirmMovesNothing(play);
+			Assert.Empty(play.Errors);
 		}
 	}
 
-	[Fact]
-	public void DepositAfterAnUnconfirmedWithdrawalMovesNothingUntilTheSliderMoves() {
-		using (Play play = new Play()) {
-			play.Do("wait 5", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 0", "set BankCTRL.deposlider 0.25", "BankCTRL.DepoBtcall 2");
-			// Next month: withdraw picked, the slider moved and put back, the popup left and opened again for a deposit.
-			play.Do("wait 1700", "BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 1", "set BankCTRL.deposlider 0.1", "set BankCTRL.deposlider 0");
-			play.Do("BankCTRL.CallDeposit", "BankCTRL.DepoBtcall 0");
-			Assert.Equal("0", play.Text("BankCTRL.deptext[6]"));
-			long money = Money(play);
-			long saved = Bank(play).DepositAmount();
-			play.Do("BankCTRL.DepoBtcall 2");
-			Assert.Equal(money, Money(play));
-			Assert.Equal(saved, Bank(play).DepositAmount());
-			Assert.Empty(play.Errors);
-		}
+	static void ConfirmMovesNothing(Play play) {
+		Assert.Equal("0", play.Text("BankCTRL.deptext[6]"));
+		long money = Money(play);
+		long saved = Bank(play).DepositAmount();
+		play.Do("BankCTRL.DepoBtcall 2");
+		Assert.Equal(money, Money(play));
+		Assert.Equal(saved, Bank(play).DepositAmount());
 	}
 
 	[Fact]
