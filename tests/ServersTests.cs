@@ -235,11 +235,12 @@ public class ServersTests {
 		using (UdpClient silent = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0))) {
 			Dictionary<string, string> settings = new Dictionary<string, string>(Play.Offline);
 			settings["TIME_PORT"] = ((IPEndPoint)silent.Client.LocalEndPoint).Port.ToString();
+			settings["TIME_SERVERS"] = "127.0.0.1,127.0.0.1,127.0.0.1";
 			using (Play play = new Play(settings: settings)) {
 				play.Do("wait 5");
 				Stopwatch watch = Stopwatch.StartNew();
 				play.Do("RankFrontview.Show");
-				Assert.True(watch.Elapsed < TimeSpan.FromSeconds(1), "Show took " + watch.Elapsed); // a silent server is waited for 2 s
+				Assert.True(watch.Elapsed < TimeSpan.FromSeconds(3), "Show took " + watch.Elapsed); // each silent server is waited for 2 s
 				Assert.Matches(new Regex("^Until Reset: [0-6]Day [0-9]+Hour [0-9]+Min$"), play.Text("RankFrontview.timetext"));
 			}
 		}
