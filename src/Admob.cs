@@ -6,11 +6,11 @@ public class Admob : MonoBehaviour {
 
 	void Start () {
 		if (!isAdBannerLoad) {
-			RequsetBanner ();
+			RequestBanner ();
 		}
 	}
 
-	private void RequsetBanner ()
+	private void RequestBanner ()
 	{
 		string adUnitId = "ca-app-pub-0000000000000000/0000000000";
 		BannerView bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
