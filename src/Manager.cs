@@ -35,9 +35,9 @@ public class Manager : MonoBehaviour {
 	public GameObject[] AllCameras = new GameObject[5];
 
 
-	Color32 q1 = new Color32(62,187,223,255),q2 = new Color32(223,62,62,255);
+	Color32 normalColor = new Color32(62,187,223,255),speedUpColor = new Color32(223,62,62,255);
 
-	StringBuilder calender = new StringBuilder();
+	StringBuilder calendar = new StringBuilder();
 
 
 	void Awake(){
@@ -158,17 +158,17 @@ public class Manager : MonoBehaviour {
 
 
 	public void CalenderShow(){
-		calender.Remove(0,calender.Length);
+		calendar.Remove(0,calendar.Length);
 		if(LocalizingCTRL.languagemode == 10 || LocalizingCTRL.languagemode == 23 || LocalizingCTRL.languagemode == 22 || LocalizingCTRL.languagemode == 6){	//kr jp ch
-			calender.Append(localizes.Month(month));
-			calender.Append(" ");
-			calender.Append(localizes.Days(day));
-			timetext.text = calender.ToString();
+			calendar.Append(localizes.Month(month));
+			calendar.Append(" ");
+			calendar.Append(localizes.Days(day));
+			timetext.text = calendar.ToString();
 		}else{
-			calender.Append(localizes.Days(day));
-			calender.Append(" ");
-			calender.Append(localizes.Month(month));
-			timetext.text = calender.ToString();
+			calendar.Append(localizes.Days(day));
+			calendar.Append(" ");
+			calendar.Append(localizes.Month(month));
+			timetext.text = calendar.ToString();
 		}
 	}
 
@@ -183,14 +183,14 @@ public class Manager : MonoBehaviour {
 		speed = 0.23f;
 		speedtimer = 3600;
 		speedbt.GetComponent<Button>().interactable =false;
-		dayfill.GetComponent<Image>().color = q2;
+		dayfill.GetComponent<Image>().color = speedUpColor;
 	}
 
 
 
 	void TimeCalling(){
 		if(speedAct){
-			dayfill.GetComponent<Image>().color = q2;
+			dayfill.GetComponent<Image>().color = speedUpColor;
 			speedtimer--;
 			if(speedtimer <= 0){
 				speedAct = false;
@@ -198,7 +198,7 @@ public class Manager : MonoBehaviour {
 				speedtimer = 1800;
 			}
 		}else{
-			dayfill.GetComponent<Image>().color = q1;
+			dayfill.GetComponent<Image>().color = normalColor;
 			speedbt.GetComponent<Button>().interactable =true;
 		}
 
@@ -218,18 +218,18 @@ public class Manager : MonoBehaviour {
 		banks.CountCall();
 	}
 
-	public bool AbsenceCalcul(int asd){
+	public bool AbsenceCalcul(int ticks){
 		int abs1=0,abs2=0,abs3=0;
 		// More than 100 ticks are split into thirds with pauses between them, so 250 becomes 83,
 		// 83 and 84.
-		if(asd > 100){
-			abs1 = asd/3;
-			abs2 = asd/3;
-			abs3 = asd - abs1 - abs2;
+		if(ticks > 100){
+			abs1 = ticks/3;
+			abs2 = ticks/3;
+			abs3 = ticks - abs1 - abs2;
 
 			StartCoroutine(AbsAct(abs1,abs2,abs3));
 		}else{
-			for(int i = 0 ; i < asd ; i++){
+			for(int i = 0 ; i < ticks ; i++){
 				WhileTime();
 			}
 		}
