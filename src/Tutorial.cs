@@ -23,7 +23,7 @@ public class Tutorial : MonoBehaviour {
     /// Current tutorial step. ActingTutorials resets it to 0 and each PressNext raises it by one.
     /// Operation, the choice of text source and CallTextmove's button check all read it.
     /// </summary>
-    private int textstap;
+    private int textstep;
 
     private void Start() {
         StartCoroutine(Startapps());
@@ -36,7 +36,7 @@ public class Tutorial : MonoBehaviour {
     }
 
     public void ActingTutorials() {
-        textstap = 0;
+        textstep = 0;
         totalbase.SetActive(true);
         a1[0].SetActive(true);
         Debug.Log("call tutorial");
@@ -44,21 +44,21 @@ public class Tutorial : MonoBehaviour {
     }
 
     public void PressNext() {
-        textstap++;
+        textstep++;
         // Panels for the new step are switched before its text starts. Operation has no branch
         // above 10, so steps 11 and 12 change no panels.
-        Operation(textstap);
-        if (textstap == 12) {
+        Operation(textstep);
+        if (textstep == 12) {
             totalbase.SetActive(false);
             GetComponent<Player>().TutorialComplete();
             return;
         }
         // Example: step 3 reads Tutorial1(3), and step 5 reads Tutorial2(1).
-        if (textstap < 4) {
-            StartCoroutine(CallTextmove(localize.GetComponent<LocalizingCTRL>().Tutorial1(textstap)));
+        if (textstep < 4) {
+            StartCoroutine(CallTextmove(localize.GetComponent<LocalizingCTRL>().Tutorial1(textstep)));
         }
         else {
-            StartCoroutine(CallTextmove(localize.GetComponent<LocalizingCTRL>().Tutorial2(textstap - 4)));
+            StartCoroutine(CallTextmove(localize.GetComponent<LocalizingCTRL>().Tutorial2(textstep - 4)));
         }
     }
 
@@ -68,53 +68,53 @@ public class Tutorial : MonoBehaviour {
     /// row, and CallTextmove leaves it hidden at that step, so the player must continue through
     /// another control.
     /// </summary>
-    public void Operation(int qwe) {
-        if (qwe == 1) {
+    public void Operation(int step) {
+        if (step == 1) {
             a1[1].SetActive(true);
             skipbt.SetActive(true);
         }
-        else if (qwe == 2) {
+        else if (step == 2) {
             a1[1].SetActive(false);
             a1[2].SetActive(true);
             bts.SetActive(false);
             skipbt.SetActive(false);
         }
-        else if (qwe == 3) {
+        else if (step == 3) {
             a1[2].SetActive(false);
             a1[0].SetActive(false);
             a2[0].SetActive(true);
             skipbt.SetActive(true);
         }
-        else if (qwe == 4) {
+        else if (step == 4) {
             manager.GetComponent<Manager>().CameraShot(0);
             a2[0].SetActive(true);
             a2[1].SetActive(true);
             skipbt.SetActive(true);
         }
-        else if (qwe == 5) {
+        else if (step == 5) {
             manager.GetComponent<Manager>().CameraShot(1);
             a2[1].SetActive(false);
             a2[2].SetActive(true);
             skipbt.SetActive(true);
         }
-        else if (qwe == 6) {
+        else if (step == 6) {
             manager.GetComponent<Manager>().CameraShot(2);
             skipbt.SetActive(true);
             a2[3].SetActive(true);
         }
-        else if (qwe == 7) {
+        else if (step == 7) {
             manager.GetComponent<Manager>().CameraShot(2);
             a2[3].SetActive(false);
             a2[4].SetActive(true);
             skipbt.SetActive(true);
         }
-        else if (qwe == 8) {
+        else if (step == 8) {
             manager.GetComponent<Manager>().CameraShot(3);
             a2[4].SetActive(false);
             a2[5].SetActive(true);
             skipbt.SetActive(true);
         }
-        else if (qwe == 9) {
+        else if (step == 9) {
             a2[0].SetActive(false);
             a2[5].SetActive(false);
             a2[6].SetActive(true);
@@ -122,7 +122,7 @@ public class Tutorial : MonoBehaviour {
             manager.GetComponent<EconomicIndex>().CallView();
             manager.GetComponent<AllPopupManager>().Eindexpop();
         }
-        else if (qwe == 10) {
+        else if (step == 10) {
             a2[7].SetActive(false);
             a2[8].SetActive(true);
         }
@@ -135,18 +135,18 @@ public class Tutorial : MonoBehaviour {
     /// </summary>
     public void EnemyNameCall() {
         string[] s = new string[4];
-        bool a = true;
+        bool allNamed = true;
         for (int i = 0; i < 4; i++) {
             s[i] = enemyname[i].text;
             if (s[i] != string.Empty) {
-                a = true;
+                allNamed = true;
             }
             else {
-                a = false;
+                allNamed = false;
                 break;
             }
         }
-        if (a == false) {
+        if (allNamed == false) {
             StartCoroutine(CallTextmove(localize.GetComponent<LocalizingCTRL>().Tutorial1(4)));
         }
         else {
@@ -171,18 +171,18 @@ public class Tutorial : MonoBehaviour {
 	  /// player cannot advance mid-line. The 0.001 s wait is shorter than a frame, so roughly one
 	  /// character appears per frame.
 	  /// </summary>
-	  IEnumerator CallTextmove(string qwe) {
+	  IEnumerator CallTextmove(string line) {
 		    StringBuilder tmpstring = new StringBuilder();
 		    tmpstring.Remove(0, tmpstring.Length);
 		    bts.SetActive(false);
 		    yield return new WaitForSeconds(0.2f);
-		    for (int i = 0; i < qwe.Length; i++) {
-			    tmpstring.Append(qwe[i]);
+		    for (int i = 0; i < line.Length; i++) {
+			    tmpstring.Append(line[i]);
 			    saytext.text = tmpstring.ToString();
 			    yield return new WaitForSeconds(0.001f);
 		    }
 	    // At step 2 the buttons stay hidden after typing, matching Operation's step 2.
-	    if (textstap!=2) {
+	    if (textstep!=2) {
             bts.SetActive(true);
         }
 	}
