@@ -31,7 +31,7 @@ public class MainviewCTRL : MonoBehaviour {
 	public Text[] baseuis = new Text[11];
 	long[] foodsmoney = new long[]{20000,40000, 80000, 200000, 1000000, 5000000};
 	long[] hobbymoney = new long[]{0,20000, 50000, 200000, 1200000, 5000000};
-	int asdd = 1;
+	int scrollNumber = 1;
 	Color32 bad = new Color32(216,17,17,255), warn = new Color32(216, 104, 17, 255), fine = new Color32(17, 216, 60, 255);
 	public Image[] fills = new Image[2];
 	public Text[] filltext = new Text[2];
@@ -77,10 +77,10 @@ public class MainviewCTRL : MonoBehaviour {
 	//test
 
 	public void ScorllViews(){
-		GameObject obj = (GameObject)Instantiate(scrollPrefab, scrollSpawnpoint.transform.position , Quaternion.identity);
+		GameObject obj = Instantiate(scrollPrefab, scrollSpawnpoint.transform.position , Quaternion.identity);
 		obj.transform.parent = scrollSpawnpoint.transform;
-		obj.transform.GetChild(0).GetComponent<Text>().text = asdd.ToString();
-		asdd++;
+		obj.transform.GetChild(0).GetComponent<Text>().text = scrollNumber.ToString();
+		scrollNumber++;
 		obj.GetComponent<RectTransform>().localScale = new Vector3(1.0f,1.0f,1.0f);
 		// The listener reads the count field when the button is clicked, not when the listener is
 		// added.
@@ -94,22 +94,22 @@ public class MainviewCTRL : MonoBehaviour {
 
 
 	//function
-	public void FSetFood(int qqq){
+	public void FSetFood(int level){
 		// 999 only re-ticks the toggle of the current level without changing it. Any other value
 		// becomes the new level, and its toggle gets focus.
-		if(qqq==999){
+		if(level==999){
 			food_t[foods].isOn = true;
 		}else{
-			foods = qqq;
+			foods = level;
 			food_t[foods].Select();
 		}
 	}
 
-	public void FSetHHobby(int qqq){
-		if(qqq==999){
+	public void FSetHHobby(int level){
+		if(level==999){
 			hobb_t[hobby].isOn = true;
 		}else{
-			hobby = qqq;
+			hobby = level;
 			hobb_t[hobby].Select();
 		}
 	}
@@ -131,8 +131,8 @@ public class MainviewCTRL : MonoBehaviour {
 	}
 
 
-	public void FirstTutorialSet(string[] asd){
-		EnemyNames = asd;
+	public void FirstTutorialSet(string[] names){
+		EnemyNames = names;
 		for(int i=0;i<5;i++){
 			// Integer Random.Range excludes its upper bound, so each rival starts with 200,000,
 			// 400,000, 600,000 or 800,000.
@@ -164,14 +164,14 @@ public class MainviewCTRL : MonoBehaviour {
 			// 3,000,000, which is below 9,000,000, so the take drops to 13%, which is 2,600,000.
 			// The rival loses twice the take.
 			if(EnemyMoneys[i] > 23000000 && UnityEngine.Random.Range(0,1500)==10){
-				long aaa = (long)(EnemyMoneys[i] * 0.3);
-				if(players.TotalMoneyBank()*0.15 < aaa){
-					aaa =(long) (players.TotalMoneyBank()*0.13);
+				long take = (long)(EnemyMoneys[i] * 0.3);
+				if(players.TotalMoneyBank()*0.15 < take){
+					take =(long) (players.TotalMoneyBank()*0.13);
 				}
-				if(aaa>0){
-					sound.GetComponent<AllPopupManager>().StringPopups(localizes.EnemyPop(0), localizes.EnemyPop(6) + EnemyNames[i] + localizes.EnemyPop(1) + aaa + localizes.EnemyPop(2));
-					EnemyMoneys[i]-=aaa*2;
-					players.Incomming(-aaa);
+				if(take>0){
+					sound.GetComponent<AllPopupManager>().StringPopups(localizes.EnemyPop(0), localizes.EnemyPop(6) + EnemyNames[i] + localizes.EnemyPop(1) + take + localizes.EnemyPop(2));
+					EnemyMoneys[i]-=take*2;
+					players.Incomming(-take);
 					ShowEnemyInfo();
 				}
 			}
@@ -190,26 +190,26 @@ public class MainviewCTRL : MonoBehaviour {
 		long add = (UnityEngine.Random.Range((int)(less/2),(int)(less*2)) * 1000000L);
 		StartCoroutine(UdAttack(point,add));
 	}
-	IEnumerator  UdAttack(int point,long asd){
+	IEnumerator  UdAttack(int point,long loss){
 		yield return new WaitForSeconds(2.0f);
 
-		sound.GetComponent<AllPopupManager>().StringPopups(localizes.EnemyPop(3),EnemyNames[point]+ localizes.EnemyPop(4)+asd.ToString("N0",Player.cultures[LocalizingCTRL.langIterator])+localizes.EnemyPop(5));
-		EnemyMoneys[point]-= asd;
+		sound.GetComponent<AllPopupManager>().StringPopups(localizes.EnemyPop(3),EnemyNames[point]+ localizes.EnemyPop(4)+loss.ToString("N0",Player.cultures[LocalizingCTRL.langIterator])+localizes.EnemyPop(5));
+		EnemyMoneys[point]-= loss;
 		ShowEnemyInfo();
 	}
 
 	public void ResetPrpInfo(){
-		GameObject qq;
+		GameObject child;
 		for(int i = 0 ; i < content.transform.childCount ;i++){
-			qq=content.transform.GetChild(i).gameObject;
-			qq.gameObject.SetActive(false);
+			child=content.transform.GetChild(i).gameObject;
+			child.gameObject.SetActive(false);
 		}
 	}
 
-	public void AddPropertyInfo(string adress,string stat,string val,string bp){
+	public void AddPropertyInfo(string address,string stat,string val,string bp){
 		GameObject scc = PropertyObjPool.pcurrent.GetPoolObj();
 		scc.transform.GetChild(0).GetComponent<Text>().text = bp;
-		scc.transform.GetChild(1).GetComponent<Text>().text = adress;
+		scc.transform.GetChild(1).GetComponent<Text>().text = address;
 		scc.transform.GetChild(2).GetComponent<Text>().text = stat;
 		scc.transform.GetChild(3).GetComponent<Text>().text = val;
 		scc.SetActive(true);
@@ -264,9 +264,7 @@ public class MainviewCTRL : MonoBehaviour {
 	/// hobby 4 gives lifeGage +3, health +0.1 and happiness +0.12.
 	/// </summary>
 	public void MonthCall(){
-		int Foodaa = foods;
-
-		switch(Foodaa){
+		switch(foods){
 			case 0 :
 				lifeGage-=2;
 				health-=0.1f;
