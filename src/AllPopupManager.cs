@@ -37,7 +37,7 @@ public class AllPopupManager : MonoBehaviour {
 
 
     
-    private SClass.ex2 saveqwe = new SClass.ex2();
+    private SClass.ex2 saveData = new SClass.ex2();
     public GameObject save;
 
     public AudioSource bgsound;
@@ -158,11 +158,11 @@ public class AllPopupManager : MonoBehaviour {
     }
     public SClass.ex2 Saves()
     {
-        saveqwe.a1 = sounds;
-        saveqwe.a2 = bgsounds;
-        saveqwe.a3 = codes;
-        saveqwe.a4 = todayadview;
-        return saveqwe;
+        saveData.a1 = sounds;
+        saveData.a2 = bgsounds;
+        saveData.a3 = codes;
+        saveData.a4 = todayadview;
+        return saveData;
     }
     public void Loads(SClass.ex2 aa)
     {
@@ -1188,8 +1188,8 @@ public class AllPopupManager : MonoBehaviour {
         codeokbt.GetComponent<Button>().interactable = false;
         codes[19] = "xxxemptyxxx";
         code1.text = "Wait for second...";
-        var a1 = code2.text;
-        if (a1 == string.Empty)
+        var code = code2.text;
+        if (code == string.Empty)
         {
             code1.text = "Code is empty";
             codeokbt.GetComponent<Button>().interactable = true;
@@ -1198,7 +1198,7 @@ public class AllPopupManager : MonoBehaviour {
         {
             for(int a = 0; a< 20; a++)
             {
-                if(codes[a] == a1)
+                if(codes[a] == code)
                 {
                     codeokbt.GetComponent<Button>().interactable = true;
                     code1.text = localizes.Townpop(3);
@@ -1208,14 +1208,14 @@ public class AllPopupManager : MonoBehaviour {
                 }
             }
 
-            StartCoroutine(GooglesheetLoad(a1));
+            StartCoroutine(GooglesheetLoad(code));
         }
     }
-    IEnumerator GooglesheetLoad(string tmp)
+    IEnumerator GooglesheetLoad(string code)
     {
         WWW www = new WWW(url);
         yield return www;
-        bool asd = false;
+        bool found = false;
         if (www.text.Length > 0)
         {
 
@@ -1224,7 +1224,7 @@ public class AllPopupManager : MonoBehaviour {
             foreach (string line in lines)
             {
                 string[] cells = line.Split('\t');
-                if (cells[0] == tmp)
+                if (cells[0] == code)
                 {
                     codeokbt.GetComponent<Button>().interactable = true;
                     CodeSavemo(cells[0]);
@@ -1232,12 +1232,12 @@ public class AllPopupManager : MonoBehaviour {
                     int b = System.Convert.ToInt32(cells[2]);
                     long c = System.Convert.ToInt64(cells[3]);
                     players.RepairMode(a,b,c);
-                    asd = true;
+                    found = true;
                     code1.text = localizes.Townpop(5);
                     Debug.Log("a0 : " + codes[0] + "a1 : " + codes[1]+ "a2 : " + codes[2] + "a3 : " + codes[3] + "a4 : " + codes[4] + "a5 : " + codes[5] + "a6 : " + codes[6] + "a7 : " + codes[7]);
                 }
             }
-            if(!asd)
+            if(!found)
             {
                 code1.text = localizes.Townpop(4);
                 codeokbt.GetComponent<Button>().interactable = true;
@@ -1252,7 +1252,7 @@ public class AllPopupManager : MonoBehaviour {
         www.Dispose();
         yield break;
     }
-    void CodeSavemo(string asd)
+    void CodeSavemo(string code)
     {
         int a = 20;
         for(int t = 0; t<20;t++)
@@ -1267,7 +1267,7 @@ public class AllPopupManager : MonoBehaviour {
 
         if(a<19)
         {
-            codes[a] = asd;
+            codes[a] = code;
         }
         else
         {
@@ -1275,7 +1275,7 @@ public class AllPopupManager : MonoBehaviour {
             {
                 codes[t] = null;
             }
-            codes[0] = asd;
+            codes[0] = code;
         }
         codeokbt.GetComponent<Button>().interactable = true;
     }
