@@ -90,17 +90,17 @@ public class RankFrontview : MonoBehaviour
             {
                 try
                 {
-                    string twe = entry[0].GetField("member").ToString();
+                    string member = entry[0].GetField("member").ToString();
                     
-                    twe = twe.Replace("\"", string.Empty);
-                    twe = twe.Trim();
-                    var dat = twe.Split('/');
+                    member = member.Replace("\"", string.Empty);
+                    member = member.Trim();
+                    var dat = member.Split('/');
                     string i = dat[1];
-                    int aa = Convert.ToInt32(i);
-                    if (aa > 122)
-                        aa = 122;
+                    int nation = Convert.ToInt32(i);
+                    if (nation > 122)
+                        nation = 122;
                     topimg[0].GetComponent<Image>().color = new Color(1, 1, 1, 1);
-                    topimg[0].GetComponent<Image>().sprite = GetComponent<SignandLocate>().Gf(aa);
+                    topimg[0].GetComponent<Image>().sprite = GetComponent<SignandLocate>().Gf(nation);
                     toprank[0].text = dat[0];
                 }
                 catch
@@ -118,16 +118,16 @@ public class RankFrontview : MonoBehaviour
             {
                 try
                 {
-                    string twe = entry[1].GetField("member").ToString();
-                    twe = twe.Replace("\"", string.Empty);
-                    twe = twe.Trim();
-                    var dat = twe.Split('/');
+                    string member = entry[1].GetField("member").ToString();
+                    member = member.Replace("\"", string.Empty);
+                    member = member.Trim();
+                    var dat = member.Split('/');
                     string i = dat[1];
-                    int aa = Convert.ToInt32(i);
-					if(aa>122)
-						aa =122;
+                    int nation = Convert.ToInt32(i);
+					if(nation>122)
+						nation =122;
                     topimg[1].GetComponent<Image>().color = new Color(1, 1, 1, 1);
-                    topimg[1].GetComponent<Image>().sprite = GetComponent<SignandLocate>().Gf(aa);
+                    topimg[1].GetComponent<Image>().sprite = GetComponent<SignandLocate>().Gf(nation);
                     toprank[1].text = dat[0];
                 }
                 catch (Exception)
@@ -151,9 +151,9 @@ public class RankFrontview : MonoBehaviour
         }
         else
         {
-            string boba = id+"/"+cell;
+            string uid = id+"/"+cell;
             WWWForm formdata = new WWWForm();
-            formdata.AddField("uid", boba);
+            formdata.AddField("uid", uid);
             WWW nt = new WWW(url, formdata);
             StartCoroutine(Mesend(nt));
         }
@@ -364,13 +364,13 @@ public class RankFrontview : MonoBehaviour
                 // Do not have Error
                 const byte offset = 40; // NTP Response Secondary Field Value
                 // 4 byte
-                ulong intergerPart = (ulong)ntpData[offset + 0] << 24 | (ulong)ntpData[offset + 1] << 16
+                ulong integerPart = (ulong)ntpData[offset + 0] << 24 | (ulong)ntpData[offset + 1] << 16
                                 | (ulong)ntpData[offset + 2] <<  8 | ntpData[offset + 3];
                 // 4 byte
                 ulong fractionPart = (ulong)ntpData[offset + 4] << 24 | (ulong)ntpData[offset + 5] << 16
                                 | (ulong)ntpData[offset + 6] <<  8 | ntpData[offset + 7];
                 // Join into 8 byte, size of milsecond
-                ulong milliseconds = (intergerPart * 1000) + ((fractionPart * 1000) / 0x100000000L);
+                ulong milliseconds = (integerPart * 1000) + ((fractionPart * 1000) / 0x100000000L);
                 DateTime networkDateTime = (new DateTime(1900, 1, 1)).AddMilliseconds((long)milliseconds);
                  if (networkDateTime.Year > 3000) {
                    continue;
@@ -398,10 +398,10 @@ public class RankFrontview : MonoBehaviour
         formdata.AddField("uid", "test11/55");
         formdata.AddField("cell", "11");
         WWW nt = new WWW(url, formdata);
-        StartCoroutine(teset(nt));
+        StartCoroutine(Initsend(nt));
     }
 
-    IEnumerator teset(WWW www)
+    IEnumerator Initsend(WWW www)
     {
         yield return www;
         if (www.error == null)
