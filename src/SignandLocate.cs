@@ -21,7 +21,7 @@ public class SignandLocate : MonoBehaviour
 	LocalizingCTRL localizes;
 	Player players;
 	public GameObject loadingani;
-	int nononnonono;
+	int notYet;
 
 	void Awake()
 	{
@@ -31,7 +31,7 @@ public class SignandLocate : MonoBehaviour
 
 	public int NotYet()
 	{
-		return nononnonono;
+		return notYet;
 	}
 	public int Gna()
 	{
@@ -41,17 +41,17 @@ public class SignandLocate : MonoBehaviour
 	{
 		return name;
 	}
-	public void setNotYet(int asd)
+	public void setNotYet(int value)
 	{
-		nononnonono = asd;
+		notYet = value;
 	}
-	public void setGna(int asd)
+	public void setGna(int value)
 	{
-		nation = asd;
+		nation = value;
 	}
-	public void setGn(string asd)
+	public void setGn(string value)
 	{
-		name = asd;
+		name = value;
 	}
 	public Sprite Gf(int i)
 	{
@@ -219,13 +219,13 @@ public class SignandLocate : MonoBehaviour
 	string loginid = string.Empty;
 	string loginpw = string.Empty;
 	public Text[] sign = new Text[3];
-	public void GetN(string aa)
+	public void GetN(string id)
 	{
-		loginid = aa;
+		loginid = id;
 	}
-	public void GetP(string aa)
+	public void GetP(string pw)
 	{
-		loginpw = aa;
+		loginpw = pw;
 	}
 
 	public GameObject loginLoading;
@@ -240,11 +240,11 @@ public class SignandLocate : MonoBehaviour
 		{
 			return;
 		}
-		string aa = timeadress + "login";
+		string url = timeadress + "login";
 		WWWForm form = new WWWForm();
 		form.AddField("uid", loginid);
 		form.AddField("pw", loginpw);
-		WWW www = new WWW(aa, form);
+		WWW www = new WWW(url, form);
 		loginLoading.SetActive(true);
 		StartCoroutine(LoginGo(www));
 	}
@@ -369,10 +369,10 @@ public class SignandLocate : MonoBehaviour
 				return;
 			}
 		}
-		string aa = timeadress + "idcheck";
+		string url = timeadress + "idcheck";
 		WWWForm form = new WWWForm();
 		form.AddField("uid", nametmp);
-		WWW www = new WWW(aa, form);
+		WWW www = new WWW(url, form);
 		StartCoroutine(NameCheck(www));
 	}
 
@@ -388,17 +388,17 @@ public class SignandLocate : MonoBehaviour
 			{
 				if (id == 5)
 				{
-					string aa = timeadress + "initid";
-					string aaa = timeadress + "initna";
+					string idUrl = timeadress + "initid";
+					string nationUrl = timeadress + "initna";
 					WWWForm form = new WWWForm();
 					form.AddField("uid", nametmp);
 					form.AddField("pw", passtmp);
-					WWW www2 = new WWW(aa, form);
+					WWW www2 = new WWW(idUrl, form);
 					StartCoroutine(CreateId(www2));
 					WWWForm form2 = new WWWForm();
 					form2.AddField("uid", nametmp);
 					form2.AddField("nation", nationtmp);
-					WWW www3 = new WWW(aaa, form2);
+					WWW www3 = new WWW(nationUrl, form2);
 					StartCoroutine(CreateNation(www3));
 				}
 				else
@@ -463,9 +463,9 @@ public class SignandLocate : MonoBehaviour
 		LeaderboardCall();
 	}
 
-	public void ServerBusy(bool aaa)
+	public void ServerBusy(bool signingUp)
 	{
-		if (aaa == true)
+		if (signingUp == true)
 		{
 			noticetext.text = localizes.Ranktime(7);
 			manager.GetComponent<AllPopupManager>().NoticeSound();
@@ -587,9 +587,9 @@ public class SignandLocate : MonoBehaviour
 			CallTop10();
 		}
 		refreshbt.GetComponent<Button>().interactable = false;
-		StartCoroutine(btbt());
+		StartCoroutine(RefreshCooldown());
 	}
-	IEnumerator btbt()
+	IEnumerator RefreshCooldown()
 	{
 		yield return new WaitForSeconds(5.0f);
 		refreshbt.GetComponent<Button>().interactable = true;
