@@ -299,7 +299,7 @@ public class SignandLocate : MonoBehaviour
 
 	int nationtmp = -10;
 	public Dropdown drop;
-	int nosave = 0;
+	int ranks2Filled = 0;
 
 	public GameObject notice;
 	public GameObject notice2;
@@ -651,7 +651,7 @@ public class SignandLocate : MonoBehaviour
 				nationout[i] = 121;
 			}
 		}
-		nosave = 0;
+		ranks2Filled = 0;
 		for (int i = 0; i < keys.Length; i++)
 		{
 			RankView(rank[i], nationout[i], nameout[i], values[i]);
@@ -697,54 +697,54 @@ public class SignandLocate : MonoBehaviour
 		}
 		else if(rank<20)
 		{
-			leaderboardranks2[nosave].transform.GetChild(0).GetComponent<Image>().sprite = nationflag[nation];
-			leaderboardranks2[nosave].transform.GetChild(1).GetComponent<Text>().text = (rank + 1).ToString();
-			leaderboardranks2[nosave].transform.GetChild(2).GetComponent<Text>().text = names;
+			leaderboardranks2[ranks2Filled].transform.GetChild(0).GetComponent<Image>().sprite = nationflag[nation];
+			leaderboardranks2[ranks2Filled].transform.GetChild(1).GetComponent<Text>().text = (rank + 1).ToString();
+			leaderboardranks2[ranks2Filled].transform.GetChild(2).GetComponent<Text>().text = names;
 			if (cell > 0)
 			{
-				leaderboardranks2[nosave].transform.GetChild(3).GetComponent<Text>().text = cell.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
+				leaderboardranks2[ranks2Filled].transform.GetChild(3).GetComponent<Text>().text = cell.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
 			}
 			else
 			{
-				leaderboardranks2[nosave].transform.GetChild(3).GetComponent<Text>().text = "0";
+				leaderboardranks2[ranks2Filled].transform.GetChild(3).GetComponent<Text>().text = "0";
 			}
-			leaderboardranks2[nosave].SetActive(true);
+			leaderboardranks2[ranks2Filled].SetActive(true);
 			if (name == names)
 			{
-				leaderboardranks2[nosave].transform.GetChild(2).GetComponent<Text>().color = new Color(0, 0, 1);
+				leaderboardranks2[ranks2Filled].transform.GetChild(2).GetComponent<Text>().color = new Color(0, 0, 1);
 			}
 			else
 			{
-				leaderboardranks2[nosave].transform.GetChild(2).GetComponent<Text>().color = new Color(0, 0, 0);
+				leaderboardranks2[ranks2Filled].transform.GetChild(2).GetComponent<Text>().color = new Color(0, 0, 0);
 			}
-			nosave++;
+			ranks2Filled++;
 		}
 		else
 		{
 			whileboard[0].SetActive(true);
 			whileboard[1].SetActive(true);
 			whileboard[2].SetActive(true);
-			leaderboardranks2[nosave].transform.GetChild(0).GetComponent<Image>().sprite = nationflag[nation];
-			leaderboardranks2[nosave].transform.GetChild(1).GetComponent<Text>().text = (rank + 1).ToString();
-			leaderboardranks2[nosave].transform.GetChild(2).GetComponent<Text>().text = names;
+			leaderboardranks2[ranks2Filled].transform.GetChild(0).GetComponent<Image>().sprite = nationflag[nation];
+			leaderboardranks2[ranks2Filled].transform.GetChild(1).GetComponent<Text>().text = (rank + 1).ToString();
+			leaderboardranks2[ranks2Filled].transform.GetChild(2).GetComponent<Text>().text = names;
 			if (cell > 0)
 			{
-				leaderboardranks2[nosave].transform.GetChild(3).GetComponent<Text>().text = cell.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
+				leaderboardranks2[ranks2Filled].transform.GetChild(3).GetComponent<Text>().text = cell.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
 			}
 			else
 			{
-				leaderboardranks2[nosave].transform.GetChild(3).GetComponent<Text>().text = "0";
+				leaderboardranks2[ranks2Filled].transform.GetChild(3).GetComponent<Text>().text = "0";
 			}
-			leaderboardranks2[nosave].SetActive(true);
+			leaderboardranks2[ranks2Filled].SetActive(true);
 			if (name == names)
 			{
-				leaderboardranks2[nosave].transform.GetChild(2).GetComponent<Text>().color = new Color(0, 0, 1);
+				leaderboardranks2[ranks2Filled].transform.GetChild(2).GetComponent<Text>().color = new Color(0, 0, 1);
 			}
 			else
 			{
-				leaderboardranks2[nosave].transform.GetChild(2).GetComponent<Text>().color = new Color(0, 0, 0);
+				leaderboardranks2[ranks2Filled].transform.GetChild(2).GetComponent<Text>().color = new Color(0, 0, 0);
 			}
-			nosave++;
+			ranks2Filled++;
 		}
 	}
 	int ynmode;
@@ -932,7 +932,7 @@ public class SignandLocate : MonoBehaviour
 				snationout[i] = 100;
 			}
 		}
-		nosave = 0;
+		ranks2Filled = 0;
 		for (int i = 0; i < skeys.Length; i++)
 		{
 			RankView(srank[i], snationout[i], snameout[i], svalues[i]);
