@@ -4,15 +4,15 @@ using UnityEngine;
 
 public class CircularBuffer<T> {
 	private Queue<T> queue;
-	private int count;
+	private int capacity;
 
-	public CircularBuffer(int count) {
-		queue = new Queue<T>(count);
-		this.count = count;
+	public CircularBuffer(int capacity) {
+		queue = new Queue<T>(capacity);
+		this.capacity = capacity;
 	}
 
 	public void Add(T obj) {
-		if (queue.Count == count) {
+		if (queue.Count == capacity) {
 			queue.Dequeue();
 			queue.Enqueue(obj);
 		} else {
@@ -24,7 +24,7 @@ public class CircularBuffer<T> {
 		return queue.Dequeue();
 	}
 
-	public void Destroy() {
+	public void Clear() {
 		queue.Clear();
 	}
 

@@ -116,7 +116,7 @@ public class DrawGraph : MonoBehaviour {
 
 
 	void Drawing(int asd){
-		buff.Destroy();
+		buff.Clear();
 		count = 0;
 		
 		arr = stocks.returnStock();
