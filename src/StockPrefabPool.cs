@@ -16,7 +16,7 @@ public class StockPrefabPool : MonoBehaviour {
 	void Start () {
 		stpoolObjList = new List<GameObject>();
 		for(int i = 0; i< poolAmount; i++){
-			GameObject preppool = (GameObject)Instantiate(stpoolText);
+			GameObject preppool = Instantiate(stpoolText);
 
 			preppool.transform.parent = transform;
 			preppool.transform.localPosition = Vector3.zero;
