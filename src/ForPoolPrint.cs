@@ -13,53 +13,53 @@ public class ForPoolPrint : MonoBehaviour {
 		stcurrentshow = this;
 		localizes = localize.GetComponent<LocalizingCTRL>();
 	}
-	public void PrintTexts(long aaa, int qqq){
-		GameObject pff = StockPrefabPool.stcurrent.GetstPoolObj();
-		if(pff == null){
+	public void PrintTexts(long shares, int kind){
+		GameObject pooled = StockPrefabPool.stcurrent.GetstPoolObj();
+		if(pooled == null){
 			Debug.Log("asd load Fail");
 			return;
 		}
-		TextMesh pff2 = pff.GetComponent<TextMesh>();
+		TextMesh label = pooled.GetComponent<TextMesh>();
 
 		stringtmp.Remove(0, stringtmp.Length);
-		pff = null;
-		if(qqq == 0){
+		pooled = null;
+		if(kind == 0){
 			stringtmp.Append(localizes.stockpref(0));
 			stringtmp.Append(" ");
-			stringtmp.Append(aaa);
+			stringtmp.Append(shares);
 			stringtmp.Append(" ");
 			stringtmp.Append(localizes.stockpref(2));
-			pff2.text = stringtmp.ToString();
+			label.text = stringtmp.ToString();
 
-			pff2.transform.position = transform.position;
-			pff2.gameObject.SetActive(true);
-		}else if(qqq == 1){
+			label.transform.position = transform.position;
+			label.gameObject.SetActive(true);
+		}else if(kind == 1){
 			stringtmp.Append(localizes.stockpref(1));
 			stringtmp.Append(" ");
-			stringtmp.Append(aaa);
+			stringtmp.Append(shares);
 			stringtmp.Append(" ");
 			stringtmp.Append(localizes.stockpref(2));
-			pff2.text = stringtmp.ToString();
-			pff2.transform.position = transform.position;
-			pff2.gameObject.SetActive(true);
-		}else if(qqq == 2){
-			pff2.text = localizes.stockpref(3);
-			pff2.transform.position = transform.position;
-			pff2.gameObject.SetActive(true);
-		}else if(qqq == 3){
-			pff2.text = localizes.stockpref(4);
-			pff2.transform.position = transform.position;
-			pff2.gameObject.SetActive(true);
+			label.text = stringtmp.ToString();
+			label.transform.position = transform.position;
+			label.gameObject.SetActive(true);
+		}else if(kind == 2){
+			label.text = localizes.stockpref(3);
+			label.transform.position = transform.position;
+			label.gameObject.SetActive(true);
+		}else if(kind == 3){
+			label.text = localizes.stockpref(4);
+			label.transform.position = transform.position;
+			label.gameObject.SetActive(true);
 		}else{
-			pff2.text = localizes.stockpref(5);
-			pff2.transform.position = transform.position;
-			pff2.gameObject.SetActive(true);
+			label.text = localizes.stockpref(5);
+			label.transform.position = transform.position;
+			label.gameObject.SetActive(true);
 		}
 		
-		StartCoroutine(PoolObjSetactive(pff2));
+		StartCoroutine(PoolObjSetactive(label));
 	}
-	IEnumerator PoolObjSetactive(TextMesh pff){
+	IEnumerator PoolObjSetactive(TextMesh label){
 		yield return new WaitForSeconds(0.5f);
-		pff.gameObject.SetActive(false);
+		label.gameObject.SetActive(false);
 	}
 }
