@@ -46,7 +46,7 @@ public class DrawGraph : MonoBehaviour {
 		line.Draw3DAuto();
 	}
 
-	public void PrefText(long aaa, int qqq){
+	public void PrefText(long shares, int kind){
 		GameObject pff = StockPrefabPool.stcurrent.GetstPoolObj();
 
 		stringtmp.Remove(0, stringtmp.Length);
@@ -55,23 +55,23 @@ public class DrawGraph : MonoBehaviour {
 		pff = null;
 
 		if(pff){
-			if(qqq == 0){	
+			if(kind == 0){	
 				stringtmp.Append(localizes.stockpref(0));
 				stringtmp.Append(" ");
-				stringtmp.Append("" + aaa);
+				stringtmp.Append("" + shares);
 				stringtmp.Append(" ");
 				stringtmp.Append(localizes.stockpref(2));
 				pff.GetComponent<TextMesh>().text = stringtmp.ToString();
-			}else if(qqq == 1){
+			}else if(kind == 1){
 				stringtmp.Append(localizes.stockpref(1));
 				stringtmp.Append(" ");
-				stringtmp.Append(aaa);
+				stringtmp.Append(shares);
 				stringtmp.Append(" ");
 				stringtmp.Append(localizes.stockpref(2));
 				pff.GetComponent<TextMesh>().text = stringtmp.ToString();
-			}else if(qqq == 2){
+			}else if(kind == 2){
 				pff.GetComponent<TextMesh>().text = localizes.stockpref(3);
-			}else if(qqq == 3){
+			}else if(kind == 3){
 				pff.GetComponent<TextMesh>().text = localizes.stockpref(4);
 			}else{
 				pff.GetComponent<TextMesh>().text = localizes.stockpref(5);
@@ -115,7 +115,7 @@ public class DrawGraph : MonoBehaviour {
 	}
 
 
-	void Drawing(int asd){
+	void Drawing(int span){
 		buff.Clear();
 		count = 0;
 		
@@ -142,7 +142,7 @@ public class DrawGraph : MonoBehaviour {
 			}
 		}
 
-		if(asd == 0){
+		if(span == 0){
 			if(end*1.3 < mid){
 				mid = (int)(end*1.4);
 			}
@@ -207,10 +207,10 @@ public class DrawGraph : MonoBehaviour {
 		AvrDraw(end, point);
 	}
 
-	void AvrDraw(int asd, Vector3 qwe){
+	void AvrDraw(int price, Vector3 at){
 		avr.SetActive(true);
-		avr.transform.position = qwe + new Vector3(0, 0, -1f);
-		avrtext.text = asd.ToString();
+		avr.transform.position = at + new Vector3(0, 0, -1f);
+		avrtext.text = price.ToString();
 	}
 	public void InfoInOut(bool a){
 		if(a){
