@@ -15,7 +15,7 @@ public class StocksAI : MonoBehaviour
     private float now_ma;
     private float per;
     private long comMoney;
-    private long debet;
+    private long debt;
     private long totalcost;
     private long othercost;
     private long totalprofit;
@@ -30,7 +30,7 @@ public class StocksAI : MonoBehaviour
     private long baedang;
     private long pers;
     company save = new company();
-    int researtimer = 5;
+    int researchtimer = 5;
     long totalStock = 10000000;
     long[] stockinfo = new long[7];
     public StocksAI()
@@ -38,7 +38,7 @@ public class StocksAI : MonoBehaviour
         belong = 0;
         name = string.Empty;
         comMoney = 0;
-        debet = 0;
+        debt = 0;
         totalStock = 0;
         marketing = 0;
         researchval = 0;
@@ -62,7 +62,7 @@ public class StocksAI : MonoBehaviour
     {
         save.a1 = name;
         save.a2[0] = belong;
-        save.a2[1] = researtimer;
+        save.a2[1] = researchtimer;
         save.a2[2] = eps;
         save.a2[3] = currentStockVal;
         save.a2[4] = virtualStockVal;
@@ -72,7 +72,7 @@ public class StocksAI : MonoBehaviour
         save.a3[3] = now_ma;
         save.a3[4] = per;
         save.a4[0] = comMoney;
-        save.a4[1] = debet;
+        save.a4[1] = debt;
         save.a4[2] = totalcost;
         save.a4[3] = othercost;
         save.a4[4] = totalprofit;
@@ -94,7 +94,7 @@ public class StocksAI : MonoBehaviour
     {
         name = aa.a1;
         belong = aa.a2[0];
-        researtimer = aa.a2[1];
+        researchtimer = aa.a2[1];
         eps = aa.a2[2];
         currentStockVal = aa.a2[3];
         virtualStockVal = aa.a2[4];
@@ -104,7 +104,7 @@ public class StocksAI : MonoBehaviour
         now_ma = aa.a3[3];
         per = aa.a3[4];
         comMoney = aa.a4[0];
-        debet = aa.a4[1];
+        debt = aa.a4[1];
         totalcost = aa.a4[2];
         othercost = aa.a4[3];
         totalprofit = aa.a4[4];
@@ -168,7 +168,7 @@ public class StocksAI : MonoBehaviour
             case 5: //보유현금 
                 return comMoney.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
             case 6: //부채
-                return debet.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
+                return debt.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
             case 7: //주당수익률 
                 return eps.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]) + "G";
             case 8: //PER
@@ -385,10 +385,10 @@ public class StocksAI : MonoBehaviour
             be_cost4 = cost4;
         }
         Profit = Profit + cost3 + cost4;
-        if (debet > 0)
+        if (debt > 0)
         {
             //빚이 있다면 현재 이자율은 7%로 계산
-            long a = (long)(debet * 0.07);
+            long a = (long)(debt * 0.07);
             Profit = Profit - a;
             cost1 = cost1 + a;
         }
@@ -397,16 +397,16 @@ public class StocksAI : MonoBehaviour
         totalcost = cost1 + cost2 + cost3 + cost4;
         if (comMoney < 0)
         {
-            debet += -comMoney;
+            debt += -comMoney;
             comMoney = 0;
         }
         if (totalprofit * 0.1 > comMoney)
         {
-            debet += (long)(totalprofit * 0.05);
+            debt += (long)(totalprofit * 0.05);
             comMoney += (long)(totalprofit * 0.05);
         }
         currentStockVal = currentprice;
-        CalculingAI(rank);
+        CalculateAI(rank);
         marketing += now_ma;
         now_ma = 0;
         researchval += now_re;
@@ -451,23 +451,23 @@ public class StocksAI : MonoBehaviour
                 comMoney = (long)(comMoney * 0.6);
                 Profit += othercost;
             }
-            researtimer--;
-            if (researtimer < 0)
+            researchtimer--;
+            if (researchtimer < 0)
             {
                 now_re *= 3f;
                 now_ma *= 3f;
-                researtimer = 3;
+                researchtimer = 3;
             }
         }
-        if (comMoney > totalprofit * 0.1 && debet != 0)
+        if (comMoney > totalprofit * 0.1 && debt != 0)
         {
             long a = comMoney - (long)(totalprofit * 0.1);
-            if (a >= debet)
+            if (a >= debt)
             {
-                a = debet;
+                a = debt;
             }
             comMoney -= a;
-            debet -= a;
+            debt -= a;
         }
         if (Profit >= 0)
         {
@@ -487,7 +487,7 @@ public class StocksAI : MonoBehaviour
         }
 
     }
-    private void CalculingAI(int rank)
+    private void CalculateAI(int rank)
     {
         if (rank == 1)
         {
