@@ -132,20 +132,20 @@ public class StocksAI : MonoBehaviour
         stockinfo[0] -= amount;
         return true;
     }
-    public long Check(long asd)
+    public long Check(long amount)
     {
-        if (asd > stockinfo[0])
+        if (amount > stockinfo[0])
         {
             return stockinfo[0];
         }
         else
         {
-            return asd;
+            return amount;
         }
     }
-    public bool TotalCheck(long asd)
+    public bool TotalCheck(long amount)
     {
-        if (stockinfo[0] < asd) { return false; }
+        if (stockinfo[0] < amount) { return false; }
         else { return true; }
     }
     public string ComInfo(int i)
@@ -158,8 +158,8 @@ public class StocksAI : MonoBehaviour
                 return totalcost.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
             case 2: //영업이익(총이익 + 총비용)
                 {
-                    long asd = totalprofit + totalcost;
-                    return asd.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
+                    long operating = totalprofit + totalcost;
+                    return operating.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
                 }
             case 3: //나중에 오는 변수 
                 return othercost.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
@@ -203,19 +203,19 @@ public class StocksAI : MonoBehaviour
     }
     public float[] ReturnPercent()
     {
-        float[] asdf = new float[7];
+        float[] shares = new float[7];
         for (int i = 0; i < 7; i++)
         {
             if (stockinfo[i] == 0)
             {
-                asdf[i] = 0;
+                shares[i] = 0;
             }
             else
             {
-                asdf[i] = (float)stockinfo[i] / 10000000;
+                shares[i] = (float)stockinfo[i] / 10000000;
             }
         }
-        return asdf;
+        return shares;
     }
     public string Getname()
     {
@@ -477,8 +477,8 @@ public class StocksAI : MonoBehaviour
         baedang = 0;
         if (comMoney > 0)
         {
-            double asd = UnityEngine.Random.Range(0.06f, 0.09f);
-            baedang = (long)(comMoney * asd);
+            double dividendrate = UnityEngine.Random.Range(0.06f, 0.09f);
+            baedang = (long)(comMoney * dividendrate);
             comMoney -= baedang * 5;
         }
         else
@@ -551,25 +551,25 @@ public class StocksAI : MonoBehaviour
         long asd = (long)(baedang * 0.00000005);
         return asd;
     }
-    public void ChangeName(string asd)
+    public void ChangeName(string newname)
     {
-        name = asd;
+        name = newname;
     }
-    public void Invest(bool asd)
+    public void Invest(bool onmarketing)
     {
-        if (asd == true)
+        if (onmarketing == true)
         {
             marketing += 0.05f;
         }
-        else if (asd == false)
+        else if (onmarketing == false)
         {
             researchval += 0.05f;
         }
     }
-    public void Invest2(bool asd) {
-        if (asd == true) {
+    public void Invest2(bool onmarketing) {
+        if (onmarketing == true) {
             marketing += 0.4f;
-        } else if (asd == false) {
+        } else if (onmarketing == false) {
             researchval += 0.4f;
         }
     }
