@@ -542,14 +542,12 @@ public class StocksAI : MonoBehaviour
         {
             eps = (int)aa;
         }
-        float asdf = (float)currentStockVal / (float)eps;
-        per = asdf;
-        return asdf;
+        per = (float)currentStockVal / (float)eps;
+        return per;
     }
     public long baedangs()
     {
-        long asd = (long)(baedang * 0.00000005);
-        return asd;
+        return (long)(baedang * 0.00000005);
     }
     public void ChangeName(string newname)
     {
