@@ -12,7 +12,7 @@ public class EconomicIndex : MonoBehaviour {
 	public GameObject bank;
 	public GameObject stock;
 	public RawImage color2;
-	private Color32 [] asd = new Color32[9] {new Color32(186,30,12,255),new Color32(240,83,12,255),new Color32(240,181,12,255),new Color32(133,186,13,255),new Color32(12,186,13,255),new Color32(12,186,150,255),new Color32(12,178,186,255),new Color32(12,128,186,255),new Color32(12,71,186,255)};
+	private Color32 [] colors = new Color32[9] {new Color32(186,30,12,255),new Color32(240,83,12,255),new Color32(240,181,12,255),new Color32(133,186,13,255),new Color32(12,186,13,255),new Color32(12,186,150,255),new Color32(12,178,186,255),new Color32(12,128,186,255),new Color32(12,71,186,255)};
 	private float [] propertyprofit = new float [11] {0.0255f,0.0266f,0.032f,0.036f,0.041f,0.042f,0.045f,0.049f,0.051f,0.055f,0.055f};
 	private float [] bankper1 = new float[11] {0.5f,0.5f,0.83f,1.3f,1.7f,1.9f,2.2f,2.5f,3.2f,4,4};
 	private float [] bankper2 = new float[11] {4,4,6,9f,11f,13f,15f,18f,21f,24f,24f};
@@ -183,23 +183,23 @@ public class EconomicIndex : MonoBehaviour {
 		switch(mainindex)
 		{
 		case 1: 
-			color2.color=asd[0]; indextext.text=localizes.EconomyIndex(0); break;
+			color2.color=colors[0]; indextext.text=localizes.EconomyIndex(0); break;
 		case 2:
-			color2.color=asd[1]; indextext.text=localizes.EconomyIndex(1);break;
+			color2.color=colors[1]; indextext.text=localizes.EconomyIndex(1);break;
 		case 3:
-			color2.color=asd[2]; indextext.text=localizes.EconomyIndex(2);break;
+			color2.color=colors[2]; indextext.text=localizes.EconomyIndex(2);break;
 		case 4:
-			color2.color=asd[3]; indextext.text=localizes.EconomyIndex(3);break;
+			color2.color=colors[3]; indextext.text=localizes.EconomyIndex(3);break;
 		case 5:
-			color2.color=asd[4]; indextext.text=localizes.EconomyIndex(4);break;
+			color2.color=colors[4]; indextext.text=localizes.EconomyIndex(4);break;
 		case 6:
-			color2.color=asd[5]; indextext.text=localizes.EconomyIndex(5);break;
+			color2.color=colors[5]; indextext.text=localizes.EconomyIndex(5);break;
 		case 7:
-			color2.color=asd[6]; indextext.text=localizes.EconomyIndex(6);break;
+			color2.color=colors[6]; indextext.text=localizes.EconomyIndex(6);break;
 		case 8:
-			color2.color=asd[7]; indextext.text=localizes.EconomyIndex(7);break;
+			color2.color=colors[7]; indextext.text=localizes.EconomyIndex(7);break;
 		case 9:
-			color2.color=asd[8]; indextext.text=localizes.EconomyIndex(8);break;
+			color2.color=colors[8]; indextext.text=localizes.EconomyIndex(8);break;
 		}
 		bank.GetComponent<BankCTRL>().FrontView ();
 	}
@@ -239,14 +239,14 @@ public class EconomicIndex : MonoBehaviour {
 		return line;
 	}
 
-	public void LineMove (bool aa)
+	public void LineMove (bool up)
 	{
-		if(aa)
+		if(up)
 		{
 			line++;
 		}
 
-		if(!aa)
+		if(!up)
 		{
 			line--;
 		}
