@@ -1284,9 +1284,9 @@ public class StocksCTRL : MonoBehaviour
     {
         select = a;
     }
-    public void SetPie(float[,] asd)
+    public void SetPie(float[,] pie)
     {
-        worldpie = asd;
+        worldpie = pie;
     }
     public float[,] Getpie()
     {
@@ -2169,9 +2169,9 @@ public class StocksCTRL : MonoBehaviour
 
         gameObject.GetComponent<StockUI>().PercentView2(pie, pname, pietotal, thispoint + 1);
     }
-    public void Modes(int asd)
+    public void Modes(int mode)
     {
-        if (asd == 0)
+        if (mode == 0)
         {
             if (changetext.text == string.Empty)
             {
@@ -2206,7 +2206,7 @@ public class StocksCTRL : MonoBehaviour
                 Percent();
             }
         }
-        else if (asd == 1)
+        else if (mode == 1)
         {
             if (players.Billing(1000000000))
             {
@@ -2239,7 +2239,7 @@ public class StocksCTRL : MonoBehaviour
                 sounds.StopSound();
             }
         }
-        else if (asd == 2)
+        else if (mode == 2)
         {
             if (players.Billing(1000000000))
             {
@@ -2272,7 +2272,7 @@ public class StocksCTRL : MonoBehaviour
                 sounds.StopSound();
             }
         }
-        else if (asd == 3)
+        else if (mode == 3)
         {
             if (players.Billing(10000000000))
             {
@@ -2305,7 +2305,7 @@ public class StocksCTRL : MonoBehaviour
                 sounds.StopSound();
             }
         }
-        else if (asd == 4)
+        else if (mode == 4)
         {
             if (players.Billing(10000000000))
             {
@@ -2340,10 +2340,10 @@ public class StocksCTRL : MonoBehaviour
         }
     }
 
-    IEnumerator UpdoPop(bool aa)
+    IEnumerator UpdoPop(bool rising)
     {
         UpDo[0].SetActive(true);
-        if (aa)
+        if (rising)
         {
             UpDo[1].GetComponent<Text>().text = localizes.stockF(0);
             UpDo[2].GetComponent<Text>().text = localizes.stockF(1);
@@ -2358,11 +2358,11 @@ public class StocksCTRL : MonoBehaviour
 
         UpDo[0].SetActive(false);
     }
-    IEnumerator AiUpdoPop(int pointname, bool aa)
+    IEnumerator AiUpdoPop(int pointname, bool rising)
     {
         Debug.Log("ActiveSell");
         Aiupdo[0].SetActive(true);
-        if (aa)
+        if (rising)
         {
             Aiupdo[1].GetComponent<Text>().text = minaviewctrl.GetComponent<MainviewCTRL>().EnemyName(pointname);
             Aiupdo[2].GetComponent<Text>().text = localizes.stockF(1);
