@@ -1884,9 +1884,9 @@ public class StocksCTRL : MonoBehaviour
             return;
         }
 
-        long tmp = short_stocks[mainpoint, thispoint, arraypoint_short - 1] * val;
+        long cost = short_stocks[mainpoint, thispoint, arraypoint_short - 1] * val;
 
-        if (players.Billing(tmp))
+        if (players.Billing(cost))
         {
             players.InputStock(mainpoint, thispoint, val, short_stocks[mainpoint, thispoint, arraypoint_short - 1]);
             sounds.GoSound();
@@ -1995,29 +1995,29 @@ public class StocksCTRL : MonoBehaviour
             if (players.OutputStock(mainpoint, thispoint, val, short_stocks[mainpoint, thispoint, arraypoint_short - 1]))
             {
                 ForPoolPrint.stcurrentshow.PrintTexts(players.ReturnOutMax(), 1);
-                int tmps = -players.ReturnOutMax();
+                int change = -players.ReturnOutMax();
                 sounds.SellSound();
 
                 switch (mainpoint)
                 {
                     case 0:
-                        med[thispoint].StockChange(2, tmps);
+                        med[thispoint].StockChange(2, change);
                         break;
 
                     case 1:
-                        food[thispoint].StockChange(2, tmps);
+                        food[thispoint].StockChange(2, change);
                         break;
 
                     case 2:
-                        elec[thispoint].StockChange(2, tmps);
+                        elec[thispoint].StockChange(2, change);
                         break;
 
                     case 3:
-                        it[thispoint].StockChange(2, tmps);
+                        it[thispoint].StockChange(2, change);
                         break;
 
                     case 4:
-                        cloth[thispoint].StockChange(2, tmps);
+                        cloth[thispoint].StockChange(2, change);
                         break;
                 }
 
@@ -2071,38 +2071,38 @@ public class StocksCTRL : MonoBehaviour
         {
             modetext[a].text = localizes.StockA(a + 4);
         }
-        string tmp = string.Empty;
-        float[] bong = new float[7];
+        string companyname = string.Empty;
+        float[] shares = new float[7];
         switch (mainpoint)
         {
             case 0:
-                bong = med[thispoint].ReturnPercent();
-                tmp = med[thispoint].Getname();
+                shares = med[thispoint].ReturnPercent();
+                companyname = med[thispoint].Getname();
                 break;
 
             case 1:
-                bong = food[thispoint].ReturnPercent();
-                tmp = food[thispoint].Getname();
+                shares = food[thispoint].ReturnPercent();
+                companyname = food[thispoint].Getname();
                 break;
 
             case 2:
-                bong = elec[thispoint].ReturnPercent();
-                tmp = elec[thispoint].Getname();
+                shares = elec[thispoint].ReturnPercent();
+                companyname = elec[thispoint].Getname();
                 break;
 
             case 3:
-                bong = it[thispoint].ReturnPercent();
-                tmp = it[thispoint].Getname();
+                shares = it[thispoint].ReturnPercent();
+                companyname = it[thispoint].Getname();
                 break;
 
             case 4:
-                bong = cloth[thispoint].ReturnPercent();
-                tmp = cloth[thispoint].Getname();
+                shares = cloth[thispoint].ReturnPercent();
+                companyname = cloth[thispoint].Getname();
                 break;
         }
-        gameObject.GetComponent<StockUI>().PercentView(bong, tmp);
+        gameObject.GetComponent<StockUI>().PercentView(shares, companyname);
 
-        if (bong[2] > 0.5f)
+        if (shares[2] > 0.5f)
         {
             blind.SetActive(false);
         }
