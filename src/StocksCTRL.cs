@@ -78,7 +78,7 @@ public class StocksCTRL : MonoBehaviour
     public Text[] up_bts_text = new Text[5];
     public Text[] cominfotext = new Text[11];
 
-    string tmp = string.Empty;
+    string companyname = string.Empty;
     int[] arr = new int[100];
     int[,] buysellset = new int[5, 5];
 
@@ -1605,7 +1605,7 @@ public class StocksCTRL : MonoBehaviour
     }
     public void ViewCompanyInfo()
     {
-        tmp = null;
+        companyname = null;
         if (Predict[mainpoint, thispoint])
         {
             infopred.SetActive(false);
@@ -1642,7 +1642,7 @@ public class StocksCTRL : MonoBehaviour
                     {
                         cominfotext[a].text = med[thispoint].ComInfo(a);
                     }
-                    tmp = med[thispoint].Getname();
+                    companyname = med[thispoint].Getname();
                     break;
 
                 case 1:
@@ -1650,7 +1650,7 @@ public class StocksCTRL : MonoBehaviour
                     {
                         cominfotext[a].text = food[thispoint].ComInfo(a);
                     }
-                    tmp = food[thispoint].Getname();
+                    companyname = food[thispoint].Getname();
                     break;
 
                 case 2:
@@ -1658,7 +1658,7 @@ public class StocksCTRL : MonoBehaviour
                     {
                         cominfotext[a].text = elec[thispoint].ComInfo(a);
                     }
-                    tmp = elec[thispoint].Getname();
+                    companyname = elec[thispoint].Getname();
                     break;
 
                 case 3:
@@ -1666,7 +1666,7 @@ public class StocksCTRL : MonoBehaviour
                     {
                         cominfotext[a].text = it[thispoint].ComInfo(a);
                     }
-                    tmp = it[thispoint].Getname();
+                    companyname = it[thispoint].Getname();
                     break;
 
                 case 4:
@@ -1674,11 +1674,11 @@ public class StocksCTRL : MonoBehaviour
                     {
                         cominfotext[a].text = cloth[thispoint].ComInfo(a);
                     }
-                    tmp = cloth[thispoint].Getname();
+                    companyname = cloth[thispoint].Getname();
                     break;
             }
         }
-        InfoBaseText[0].text =  tmp + localizes.StockB(0);
+        InfoBaseText[0].text =  companyname + localizes.StockB(0);
         for (int i = 1; i <= 12; i++)
         {
             InfoBaseText[i].text = localizes.StockB(i);
@@ -1707,7 +1707,7 @@ public class StocksCTRL : MonoBehaviour
                 {
                     cominfotext[a].text = med[thispoint].ComInfo(a);
                 }
-                tmp = med[thispoint].Getname();
+                companyname = med[thispoint].Getname();
                 break;
 
             case 1:
@@ -1715,7 +1715,7 @@ public class StocksCTRL : MonoBehaviour
                 {
                     cominfotext[a].text = food[thispoint].ComInfo(a);
                 }
-                tmp = food[thispoint].Getname();
+                companyname = food[thispoint].Getname();
                 break;
 
             case 2:
@@ -1723,7 +1723,7 @@ public class StocksCTRL : MonoBehaviour
                 {
                     cominfotext[a].text = elec[thispoint].ComInfo(a);
                 }
-                tmp = elec[thispoint].Getname();
+                companyname = elec[thispoint].Getname();
                 break;
 
             case 3:
@@ -1731,7 +1731,7 @@ public class StocksCTRL : MonoBehaviour
                 {
                     cominfotext[a].text = it[thispoint].ComInfo(a);
                 }
-                tmp = it[thispoint].Getname();
+                companyname = it[thispoint].Getname();
                 break;
 
             case 4:
@@ -1739,10 +1739,10 @@ public class StocksCTRL : MonoBehaviour
                 {
                     cominfotext[a].text = cloth[thispoint].ComInfo(a);
                 }
-                tmp = cloth[thispoint].Getname();
+                companyname = cloth[thispoint].Getname();
                 break;
         }
-        InfoBaseText[0].text = tmp + localizes.StockB(0);
+        InfoBaseText[0].text = companyname + localizes.StockB(0);
         for (int i = 1; i <= 12; i++)
         {
             InfoBaseText[i].text = localizes.StockB(i);
