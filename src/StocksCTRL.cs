@@ -1453,10 +1453,10 @@ public class StocksCTRL : MonoBehaviour
                 avgper[a] += 4;
             }
         }
-        int mean = soundmanager.GetComponent<EconomicIndex>().M_Index();
+        int eindex = soundmanager.GetComponent<EconomicIndex>().M_Index();
         for (int z = 0; z < 5; z++)
         {
-            if (mean == 0 || mean == 1)
+            if (eindex == 0 || eindex == 1)
             {
                 if (avgper[z] > 20)
                 {
@@ -1471,7 +1471,7 @@ public class StocksCTRL : MonoBehaviour
                     avgper[z] = 5f;
                 }
             }
-            else if (mean == 2 || mean == 3)
+            else if (eindex == 2 || eindex == 3)
             {
                 if (avgper[z] > 25)
                 {
@@ -1486,7 +1486,7 @@ public class StocksCTRL : MonoBehaviour
                     avgper[z] = 8f;
                 }
             }
-            else if (mean == 4 || mean == 5 || mean == 6)
+            else if (eindex == 4 || eindex == 5 || eindex == 6)
             {
                 if (avgper[z] > 30)
                 {
@@ -1497,7 +1497,7 @@ public class StocksCTRL : MonoBehaviour
                     avgper[z] = 10f;
                 }
             }
-            else if (mean == 7 || mean == 8)
+            else if (eindex == 7 || eindex == 8)
             {
                 if (avgper[z] < 8f)
                 {
@@ -2900,56 +2900,56 @@ public class StocksCTRL : MonoBehaviour
             }
         }
     }
-    public void PieCalculate(int valss)
+    public void PieCalculate(int eindex)
     {
-        double rats = 0;
-        switch (valss)
+        double rate = 0;
+        switch (eindex)
         {
             case 1:
-                rats = 0.86;
+                rate = 0.86;
                 break;
 
             case 2:
-                rats = 0.92;
+                rate = 0.92;
                 break;
 
             case 3:
-                rats = 0.96;
+                rate = 0.96;
                 break;
 
             case 4:
-                rats = 0.97;
+                rate = 0.97;
                 break;
 
             case 5:
-                rats = 1.02;
+                rate = 1.02;
                 break;
 
             case 6:
-                rats = 1.03;
+                rate = 1.03;
                 break;
 
             case 7:
-                rats = 1.04;
+                rate = 1.04;
                 break;
 
             case 8:
-                rats = 1.06;
+                rate = 1.06;
                 break;
 
             case 9:
-                rats = 1.1;
+                rate = 1.1;
                 break;
 
             default:
-                rats = 1.00;
+                rate = 1.00;
                 break;
         }
-        pie1 = (long)(pie1 * rats);
-        pie2 = (long)(pie2 * rats);
-        pie3 = (long)(pie3 * rats);
-        pie4 = (long)(pie4 * rats);
-        pie5 = (long)(pie5 * rats);
+        pie1 = (long)(pie1 * rate);
+        pie2 = (long)(pie2 * rate);
+        pie3 = (long)(pie3 * rate);
+        pie4 = (long)(pie4 * rate);
+        pie5 = (long)(pie5 * rate);
 
         if (pie1 < 700000000000L)
         {
