@@ -27,30 +27,30 @@ public class StockUI : MonoBehaviour {
 		ValGo(10);
 		ThreeType(0);
 	}
-	public void ValGo(int asd){
-		if(asd == 10){
+	public void ValGo(int picked){
+		if(picked == 10){
 			for(int i = 0; i< 4; i++){
 				vals[i].GetComponent<Image>().color = bluestras;
 			}
 			return;
 		}
 		for(int i =0; i <4; i++){
-			if(asd == i){
+			if(picked == i){
 				vals[i].GetComponent<Image>().color = blue;
 			}else{
 				vals[i].GetComponent<Image>().color = bluestras;
 			}
 		}
 	}
-	public void Uppoint(int asd){
+	public void Uppoint(int picked){
 		for(int i =0; i < 5; i++){
-			if(asd == i){
+			if(picked == i){
 				top[i].GetComponent<Image>().color = white;
 			}else{
 				top[i].GetComponent<Image>().color = grey;
 			}
 		}
-		if(asd == 10){
+		if(picked == 10){
 			for(int i =0; i <5; i++){
 				top[i].GetComponent<Image>().color = white;
 			}
@@ -58,18 +58,18 @@ public class StockUI : MonoBehaviour {
 
 		SpePoint(0);
 	}
-	public void SpePoint(int asd){
+	public void SpePoint(int picked){
 		for(int i= 0; i <5; i++){
-			if(asd == i){
+			if(picked == i){
 				spe[i].GetComponent<Image>().color = white;
 			}else{
 				spe[i].GetComponent<Image>().color = grey;
 			}
 		}
 	}
-	public void ThreeType(int asd){
+	public void ThreeType(int picked){
 		for(int i = 0; i< 3; i++){
-			if(asd == i){
+			if(picked == i){
 				tmh[i].GetComponent<Image>().color = white;
 			}else{
 				tmh[i].GetComponent<Image>().color = grey;
