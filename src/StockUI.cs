@@ -76,11 +76,11 @@ public class StockUI : MonoBehaviour {
 			}
 		}
 	}
-	public void PercentView(float[] tmp, string aaa){
+	public void PercentView(float[] shares, string companyname){
 		for(int i = 0; i < 7; i++){
 			radi[i].SetActive(false);
 		}
-		raditext[0].text = aaa +  localize.GetComponent<LocalizingCTRL>().StockA(0);
+		raditext[0].text = companyname +  localize.GetComponent<LocalizingCTRL>().StockA(0);
 		raditext[1].text = localize.GetComponent<LocalizingCTRL>().StockA(1);
 		raditext[2].text = localize.GetComponent<LocalizingCTRL>().StockA(2);
 		raditext[3].text = localize.GetComponent<LocalizingCTRL>().StockA(3);
@@ -92,17 +92,17 @@ public class StockUI : MonoBehaviour {
 		for(int i = 0; i < 7; i++){
 			float[] ees = new float[7];
 			ees[0] = 1;
-			ees[1] = tmp[1]+tmp[2]+tmp[3]+tmp[4]+tmp[5]+tmp[6];
-			ees[2] = tmp[2]+tmp[3]+tmp[4]+tmp[5]+tmp[6];
-			ees[3] = tmp[3]+tmp[4]+tmp[5]+tmp[6];
-			ees[4] = tmp[4]+tmp[5]+tmp[6];
-			ees[5] = tmp[5]+tmp[6];
-			ees[6] = tmp[6];
+			ees[1] = shares[1]+shares[2]+shares[3]+shares[4]+shares[5]+shares[6];
+			ees[2] = shares[2]+shares[3]+shares[4]+shares[5]+shares[6];
+			ees[3] = shares[3]+shares[4]+shares[5]+shares[6];
+			ees[4] = shares[4]+shares[5]+shares[6];
+			ees[5] = shares[5]+shares[6];
+			ees[6] = shares[6];
 
 			if(ees[i] != 0){
 				radi[i].SetActive(true);
 				radi[i].GetComponent<Image>().fillAmount = ees[i];			
-				radiper[i].text = ((float)(tmp[i]*100.0f)).ToString("f2") + "%";
+				radiper[i].text = ((float)(shares[i]*100.0f)).ToString("f2") + "%";
 
 			}else{
 				radiper[i].text = "0 %";
@@ -111,21 +111,21 @@ public class StockUI : MonoBehaviour {
 			}
 		
 	}
-	public void PercentView2(float[] tmp, string[] name, long marketsize, int point){
+	public void PercentView2(float[] shares, string[] name, long marketsize, int point){
 		float[] ees = new float[6];
 		ees[0] = 1;
-		ees[1] = tmp[1]+tmp[2]+tmp[3]+tmp[4]+tmp[5];
-		ees[2] = tmp[2]+tmp[3]+tmp[4]+tmp[5];
-		ees[3] = tmp[3]+tmp[4]+tmp[5];
-		ees[4] = tmp[4]+tmp[5];
-		ees[5] = tmp[5];
+		ees[1] = shares[1]+shares[2]+shares[3]+shares[4]+shares[5];
+		ees[2] = shares[2]+shares[3]+shares[4]+shares[5];
+		ees[3] = shares[3]+shares[4]+shares[5];
+		ees[4] = shares[4]+shares[5];
+		ees[5] = shares[5];
 
 		for(int i = 0; i < 6; i++){
 			radi2[i].GetComponent<Image>().fillAmount = ees[i];
 			radi2[i].SetActive(true);
 			raditext2[i].text = name[i];
-			if(tmp[i] != 0){
-				radiper2[i].text = ((float)(tmp[i]*100.0f)).ToString("f2") + "%";
+			if(shares[i] != 0){
+				radiper2[i].text = ((float)(shares[i]*100.0f)).ToString("f2") + "%";
 			}else{
 				radiper2[i].text = "0%";
 			}
