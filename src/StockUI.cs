@@ -102,7 +102,7 @@ public class StockUI : MonoBehaviour {
 			if(ees[i] != 0){
 				radi[i].SetActive(true);
 				radi[i].GetComponent<Image>().fillAmount = ees[i];			
-				radiper[i].text = ((float)(shares[i]*100.0f)).ToString("f2") + "%";
+				radiper[i].text = (shares[i]*100.0f).ToString("f2") + "%";
 
 			}else{
 				radiper[i].text = "0 %";
@@ -125,7 +125,7 @@ public class StockUI : MonoBehaviour {
 			radi2[i].SetActive(true);
 			raditext2[i].text = name[i];
 			if(shares[i] != 0){
-				radiper2[i].text = ((float)(shares[i]*100.0f)).ToString("f2") + "%";
+				radiper2[i].text = (shares[i]*100.0f).ToString("f2") + "%";
 			}else{
 				radiper2[i].text = "0%";
 			}
