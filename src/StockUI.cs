@@ -90,18 +90,18 @@ public class StockUI : MonoBehaviour {
 		raditext[7].text = mainctrl.GetComponent<MainviewCTRL>().EnemyName(3);
 
 		for(int i = 0; i < 7; i++){
-			float[] ees = new float[7];
-			ees[0] = 1;
-			ees[1] = shares[1]+shares[2]+shares[3]+shares[4]+shares[5]+shares[6];
-			ees[2] = shares[2]+shares[3]+shares[4]+shares[5]+shares[6];
-			ees[3] = shares[3]+shares[4]+shares[5]+shares[6];
-			ees[4] = shares[4]+shares[5]+shares[6];
-			ees[5] = shares[5]+shares[6];
-			ees[6] = shares[6];
+			float[] fill = new float[7];
+			fill[0] = 1;
+			fill[1] = shares[1]+shares[2]+shares[3]+shares[4]+shares[5]+shares[6];
+			fill[2] = shares[2]+shares[3]+shares[4]+shares[5]+shares[6];
+			fill[3] = shares[3]+shares[4]+shares[5]+shares[6];
+			fill[4] = shares[4]+shares[5]+shares[6];
+			fill[5] = shares[5]+shares[6];
+			fill[6] = shares[6];
 
-			if(ees[i] != 0){
+			if(fill[i] != 0){
 				radi[i].SetActive(true);
-				radi[i].GetComponent<Image>().fillAmount = ees[i];			
+				radi[i].GetComponent<Image>().fillAmount = fill[i];			
 				radiper[i].text = (shares[i]*100.0f).ToString("f2") + "%";
 
 			}else{
@@ -112,16 +112,16 @@ public class StockUI : MonoBehaviour {
 		
 	}
 	public void PercentView2(float[] shares, string[] name, long marketsize, int point){
-		float[] ees = new float[6];
-		ees[0] = 1;
-		ees[1] = shares[1]+shares[2]+shares[3]+shares[4]+shares[5];
-		ees[2] = shares[2]+shares[3]+shares[4]+shares[5];
-		ees[3] = shares[3]+shares[4]+shares[5];
-		ees[4] = shares[4]+shares[5];
-		ees[5] = shares[5];
+		float[] fill = new float[6];
+		fill[0] = 1;
+		fill[1] = shares[1]+shares[2]+shares[3]+shares[4]+shares[5];
+		fill[2] = shares[2]+shares[3]+shares[4]+shares[5];
+		fill[3] = shares[3]+shares[4]+shares[5];
+		fill[4] = shares[4]+shares[5];
+		fill[5] = shares[5];
 
 		for(int i = 0; i < 6; i++){
-			radi2[i].GetComponent<Image>().fillAmount = ees[i];
+			radi2[i].GetComponent<Image>().fillAmount = fill[i];
 			radi2[i].SetActive(true);
 			raditext2[i].text = name[i];
 			if(shares[i] != 0){
