@@ -39,16 +39,16 @@ public class StartLocalizing : MonoBehaviour {
 			front.font = manypack;
 		}
 		front.text = GetComponent<LocalizingCTRL> ().AiName (0);
-		Op1 ();
+		ApplyLanguage ();
 	}
 
 
 	IEnumerator Waits(){
 		yield return new WaitForSeconds (1.0f);
-		Op1 ();
+		ApplyLanguage ();
 	}
 
-	void Op1(){
+	void ApplyLanguage(){
 		if (LocalizingCTRL.languagemode == 23) {
 			LocalizingCTRL.langIterator = 0;
 		}else if(LocalizingCTRL.languagemode==10){
