@@ -75,7 +75,7 @@ public class StartLocalizing : MonoBehaviour {
 		else if(LocalizingCTRL.languagemode==28){
 			LocalizingCTRL.langIterator = 8;
 		}
-		string Hub = GetComponent<LocalizingCTRL> ().UiBase (11);
+		string closeText = GetComponent<LocalizingCTRL> ().UiBase (11);
 
 		if (LocalizingCTRL.languagemode == 23) {
 			for (int i = 0; i < 18; i++) {
@@ -109,7 +109,7 @@ public class StartLocalizing : MonoBehaviour {
 				this.Patch3[i].font = this.korean;
 			}for (int i = 0; i < 29; i++) {
 				this.CloseBts[i].font = this.korean;
-				this.CloseBts[i].text = Hub;
+				this.CloseBts[i].text = closeText;
 			}
 			this.avr.font = this.korean;
 		} else if (LocalizingCTRL.languagemode == 22) {
@@ -144,7 +144,7 @@ public class StartLocalizing : MonoBehaviour {
 				this.Patch3[i].font = this.japan;
 			}for (int i = 0; i < 29; i++) {
 				this.CloseBts[i].font = this.japan;
-				this.CloseBts[i].text = Hub;
+				this.CloseBts[i].text = closeText;
 			}
 			this.avr.font = this.japan;
 		}else {
@@ -180,7 +180,7 @@ public class StartLocalizing : MonoBehaviour {
 				this.Patch3[i].font = this.manypack;
 			}for (int i = 0; i < 29; i++) {
 				this.CloseBts[i].font = this.manypack;
-				this.CloseBts[i].text = Hub;
+				this.CloseBts[i].text = closeText;
 			}
 			this.avr.font = this.manypack;
 		}
