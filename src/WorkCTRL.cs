@@ -53,7 +53,7 @@ public class WorkCTRL : MonoBehaviour {
     /// Two local positions the head image switches between at random on each tap, giving a small
     /// bob.
     /// </summary>
-    private Vector3 a1 = new Vector3(0.193f, -1.614f), a2 = new Vector3(0.193f, -1.74f);
+    private Vector3 headHigh = new Vector3(0.193f, -1.614f), headLow = new Vector3(0.193f, -1.74f);
     private Color yellow = new Color(0.874f, 1.0f, 0.435f, 1.0f), white = new Color(1.0f,1.0f,1.0f,1.0f);
 
     #region --SystemMethod--
@@ -130,17 +130,17 @@ public class WorkCTRL : MonoBehaviour {
         ViewUpdate();
     }
 
-    private IEnumerator PoolObjSetactive(GameObject aa) {
+    private IEnumerator PoolObjSetactive(GameObject label) {
         yield return new WaitForSeconds(0.5f);
-        aa.SetActive(false);
+        label.SetActive(false);
     }
 
     private void HeadMove() {
         if(UnityEngine.Random.Range(0, 2) == 0) {
-            backview[1].transform.localPosition = a1;
+            backview[1].transform.localPosition = headHigh;
         }
         else {
-            backview[1].transform.localPosition = a2;
+            backview[1].transform.localPosition = headLow;
         }
     }
 
@@ -300,8 +300,8 @@ public class WorkCTRL : MonoBehaviour {
         ViewUpdate();
     }
 
-    public void SetPm(int[] asd) {
-        permonth = asd;
+    public void SetPm(int[] values) {
+        permonth = values;
     }
 
     public int[] GetPm() {
@@ -337,8 +337,8 @@ public class WorkCTRL : MonoBehaviour {
         leave.text = localizes.Work1(13);
         percent.GetComponent<Image>().fillAmount = rate;
         // Example: a rate of 0.37 shows 37%. The cast truncates, so 0.999 shows 99%.
-        int qwe = (int)(rate * 100.0f);
-        percents.text = qwe + "%";
+        int shownPercent = (int)(rate * 100.0f);
+        percents.text = shownPercent + "%";
         // Level 0 means jobless: work controls and the promotion bar are hidden and the job-search
         // buttons shown.
         if (level == 0) {
@@ -398,8 +398,7 @@ public class WorkCTRL : MonoBehaviour {
     /// Example: level 3 gives 1,000,000 × 3 = 3,000,000, and level 0 gives 0.
     /// </summary>
     public long Loan1val() {
-        long asd = hourmoney2[level] * level;
-        return asd;
+        return hourmoney2[level] * level;
     }
 
     public int GetLevel() {
