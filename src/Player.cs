@@ -75,9 +75,9 @@ public class Player : MonoBehaviour
         return townBuyprice;
     }
 
-    public void Loadbyprice(long[,] tmp)
+    public void Loadbyprice(long[,] prices)
     {
-        townBuyprice = tmp;
+        townBuyprice = prices;
     }
     public void InputPrice(int x, int y, long price)
     {
@@ -239,9 +239,9 @@ public class Player : MonoBehaviour
             {
                 if (buildings[ii, i])
                 {
-                    long tt = sectors.PointPrice(ii, i);
-                    calcul1 += (long)(tt * 0.2);
-                    calcul2 += (long)(tt * 0.6);
+                    long price = sectors.PointPrice(ii, i);
+                    calcul1 += (long)(price * 0.2);
+                    calcul2 += (long)(price * 0.6);
                 }
             }
         }
@@ -269,16 +269,16 @@ public class Player : MonoBehaviour
 
     }
 
-    public bool Billing(long amd)
+    public bool Billing(long amount)
     {
 
-        if (money - amd < 0)
+        if (money - amount < 0)
         {
             return false;
         }
         else
         {
-            money = money - amd;
+            money = money - amount;
             ViewUpdate();
             return true;
         }
@@ -301,17 +301,17 @@ public class Player : MonoBehaviour
         }
     }
 
-    bool outtmp;
-    int outmaxtmp;
+    bool dealUsedUp;
+    int soldAmount;
 
     public bool ReturnOutput()
     {
-        return outtmp;
+        return dealUsedUp;
     }
 
     public int ReturnOutMax()
     {
-        return outmaxtmp;
+        return soldAmount;
     }
     
 
@@ -319,7 +319,7 @@ public class Player : MonoBehaviour
     {
         if (Amountstock[a, b] < amount)
         {
-            outtmp = false;
+            dealUsedUp = false;
             return false;
         }
         else
@@ -335,23 +335,23 @@ public class Player : MonoBehaviour
 
                 if (amount > 50000)
                 {
-                    long mony = (long)(amount * ((long)(valmoney) * 0.96) * 0.995);
+                    long proceeds = (long)(amount * (valmoney * 0.96) * 0.995);
 
                     dealcurrent -= amount;
 
-                    money = money + mony;
-                    outmaxtmp = (int)amount;
+                    money = money + proceeds;
+                    soldAmount = (int)amount;
                     DealView();
                     return true;
                 }
                 else
                 {
-                    long mony = (long)(amount * valmoney * 0.995);
+                    long proceeds = (long)(amount * valmoney * 0.995);
 
                     dealcurrent -= amount;
 
-                    money = money + mony;
-                    outmaxtmp = (int)amount;
+                    money = money + proceeds;
+                    soldAmount = (int)amount;
                     DealView();
                     return true;
                 }
@@ -360,23 +360,23 @@ public class Player : MonoBehaviour
             {
                 if ((long)dealcurrent == 0)
                 {
-                    outtmp = true;
+                    dealUsedUp = true;
                     return false;
                 }
                 else
                 {
-                    outmaxtmp = (int)(long)dealcurrent;
-                    Amountstock[a, b] -= outmaxtmp;
+                    soldAmount = (int)(long)dealcurrent;
+                    Amountstock[a, b] -= soldAmount;
                     if (Amountstock[a, b] == 0)
                     {
                         Stockprice[a, b] = 0;
                     }
 
-                    long mony = (long)(outmaxtmp * valmoney * 0.998);
+                    long proceeds = (long)(soldAmount * valmoney * 0.998);
 
                     dealcurrent = 0;
 
-                    money = money + mony;
+                    money = money + proceeds;
 
                     DealView();
                     return true;
@@ -391,9 +391,9 @@ public class Player : MonoBehaviour
 
     public long AmountSt(int a, int b)
     {
-        long ccx = Amountstock[a, b];
+        long held = Amountstock[a, b];
 
-        if (ccx > 100000)
+        if (held > 100000)
         {
             if (works.GetLevel() == 0)
             {
@@ -417,7 +417,7 @@ public class Player : MonoBehaviour
         }
         else
         {
-            return ccx;
+            return held;
         }
     }
 
@@ -473,17 +473,17 @@ public class Player : MonoBehaviour
         {
             long nowprice = stocks.GetStockprice();
 
-            float aaa = (float)((float)((float)nowprice / (float)Stockprice[sxpo, sypo])) * 100 - 100;
+            float gainPercent = ((float)nowprice / (float)Stockprice[sxpo, sypo]) * 100 - 100;
 
             stview[0].text = stocks.GetCompanyname();
             stview[1].text = Amountstock[sxpo, sypo].ToString();
             stview[2].text = Stockprice[sxpo, sypo].ToString();
             stview[3].text = nowprice.ToString();
-            stview[4].text = aaa.ToString("f2", cultures[LocalizingCTRL.langIterator]) + "%";
-            long kkk = nowprice * Amountstock[sxpo, sypo] - Stockprice[sxpo, sypo] * Amountstock[sxpo, sypo];
+            stview[4].text = gainPercent.ToString("f2", cultures[LocalizingCTRL.langIterator]) + "%";
+            long profit = nowprice * Amountstock[sxpo, sypo] - Stockprice[sxpo, sypo] * Amountstock[sxpo, sypo];
 
             
-            stview[5].text = kkk.ToString("N0", cultures[LocalizingCTRL.langIterator]);
+            stview[5].text = profit.ToString("N0", cultures[LocalizingCTRL.langIterator]);
         }
 
 
@@ -507,25 +507,25 @@ public class Player : MonoBehaviour
 
     public bool ismystockviewon { get; set; }
 
-    public void Incomming(long asd)
+    public void Incomming(long amount)
     {
-        money += asd;
+        money += amount;
         ViewUpdate();
     }
 
-    public bool GoldInOut(bool aaa, int am)
+    public bool GoldInOut(bool adding, int amount)
     {
-        if (aaa)
+        if (adding)
         {
-            gold += am;
+            gold += amount;
             ViewUpdate();
             return true;
         }
         else
         {
-            if (0 <= gold - am)
+            if (0 <= gold - amount)
             {
-                gold -= am;
+                gold -= amount;
                 ViewUpdate();
                 return true;
             }
@@ -789,20 +789,20 @@ public class Player : MonoBehaviour
             {
                 if (buildings[ii, i])
                 {
-                    string adress = towns.Adress(ii, i);
+                    string address = towns.Adress(ii, i);
                     string stat = bases.returnPointString(ii, i);
                     string val = allpops.Exchange(sectors.PointPrice(ii, i));
-                    string bp = allpops.Exchange(townBuyprice[ii, i]);
-                    mains.AddPropertyInfo(adress, stat, val, bp);
+                    string boughtFor = allpops.Exchange(townBuyprice[ii, i]);
+                    mains.AddPropertyInfo(address, stat, val, boughtFor);
                     yield return new WaitForEndOfFrame();
                 }
             }
         }
     }
 
-    public void AgePlusMinus(bool aa)
+    public void AgePlusMinus(bool plus)
     {
-        if(aa)
+        if(plus)
         {
             maxage++;
         }
