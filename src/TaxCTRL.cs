@@ -17,7 +17,7 @@ public class TaxCTRL : MonoBehaviour
     private int count;
     float[] tax1base ={0, 0.05f, 0.07f, 0.09f, 0.12f, 0.15f, 0.18f, 0.2f, 0.22f, 0.24f, 0.25f, 0.3f };
 
-    private long[] taxss = new long[10];
+    private long[] taxTotals = new long[10];
 
     public void WorkTax(long money, int level)
     {
@@ -57,15 +57,15 @@ public class TaxCTRL : MonoBehaviour
 
         for (int i = 0; i < 10; i++)
         {
-            this.taxss[i] += taxs[i];
+            this.taxTotals[i] += taxs[i];
         }
 
         count++;
 
         for (int i = 0; i < 10; i++)
         {
-        	if (this.taxss[i] == 0)  Wagetext[i].text = "0";
-        	else Wagetext[i].text =  this.taxss[i].ToString("N0",Player.cultures[LocalizingCTRL.langIterator]);
+        	if (this.taxTotals[i] == 0)  Wagetext[i].text = "0";
+        	else Wagetext[i].text =  this.taxTotals[i].ToString("N0",Player.cultures[LocalizingCTRL.langIterator]);
         }
 
         if (count > 1)
@@ -89,7 +89,7 @@ public class TaxCTRL : MonoBehaviour
     {
         for (int i = 0; i < 10; i++)
         {
-            taxss[i] = 0;
+            taxTotals[i] = 0;
         }
         count = 0;
     }
