@@ -4,7 +4,7 @@ using DG.Tweening;
 public class AIs : MonoBehaviour {
 
 	public GameObject Economyindex;
-	string[] name = new string[5];
+	string[] names = new string[5];
 	long[] money = new long[5];
 	long[] valmoney = new long[5];	
 	int[] property = new int[200];
@@ -13,7 +13,7 @@ public class AIs : MonoBehaviour {
 		return money[a];
 	}
 	public string EnenyName(int a){
-		return name[a];
+		return names[a];
 	}
 	public void UnderAttack (int num, long amount){
 		money [num] -= amount;
