@@ -13,8 +13,8 @@ public class BankCTRL : MonoBehaviour
     [SerializeField] public GameObject localize;
     LocalizingCTRL localizes;
 
-    Vector3 a1 = new Vector3(50, 50, 50);
-    Vector3 a2 = new Vector3(60, 60, 60);
+    Vector3 popStartScale = new Vector3(50, 50, 50);
+    Vector3 popEndScale = new Vector3(60, 60, 60);
 
     //플레이어
     [SerializeField] public GameObject player;
@@ -32,10 +32,10 @@ public class BankCTRL : MonoBehaviour
 
     public void CaLLPops(int i)
     {
-        bankingpops[i].transform.localScale = a1;
+        bankingpops[i].transform.localScale = popStartScale;
         allpops.PageOpen();
         bankingpops[i].SetActive(true);
-        bankingpops[i].transform.DOScale(a2, 0.2f);
+        bankingpops[i].transform.DOScale(popEndScale, 0.2f);
     }
 
     private void Awake()
@@ -106,21 +106,21 @@ public class BankCTRL : MonoBehaviour
                 if (inv_count[i] <= 0)
                 {
                     inv_count[i] = 0;
-                    long bb;
-                    bb = inv_money[i];
+                    long invested;
+                    invested = inv_money[i];
                     inv_money[i] = 0;
-                    InvestResult(i, bb);
+                    InvestResult(i, invested);
                 }
             }
         }
     }
 
-    private void InvestResult(int asd,long money)
+    private void InvestResult(int product,long money)
     {
         long re = 0;
         bool suc = false;
 
-        switch (asd)
+        switch (product)
         {
             case 0:
                 if (Random.Range(0, 300) == 100)
@@ -214,7 +214,7 @@ public class BankCTRL : MonoBehaviour
                 break;
         }
 
-        InvRePop(localizes.Invest1(5 + asd), suc, re);
+        InvRePop(localizes.Invest1(5 + product), suc, re);
         players.Incomming(re);
         backup.GetComponent<Save>().BackupSave();
         allpops.DingSound();
@@ -251,16 +251,16 @@ public class BankCTRL : MonoBehaviour
         }
     }
 
-    public void Setpoint(int aa)
+    public void Setpoint(int product)
     {
-        point = aa;
+        point = product;
         tmps = "0";
         tmpmon = 0;
         che1.text = tmps;
 
         for (int i = 0; i < 4; i++)
             che[i].text = localizes.Invest3_1(i);
-        che[4].text = localizes.Invest3_2(aa);
+        che[4].text = localizes.Invest3_2(product);
     }
 
     public void InvCalcul(int a)
@@ -421,12 +421,12 @@ public class BankCTRL : MonoBehaviour
                 }
             case 111:
                 {
-                    long aaa = System.Convert.ToInt64(tmps);
-                    aaa = (long)(aaa + (players.GetMoney() * 0.1));
-                    if (aaa > players.GetMoney())
-                        aaa = players.GetMoney();
+                    long amount = System.Convert.ToInt64(tmps);
+                    amount = (long)(amount + (players.GetMoney() * 0.1));
+                    if (amount > players.GetMoney())
+                        amount = players.GetMoney();
 
-                    tmpmon = aaa;
+                    tmpmon = amount;
                     tmps = tmpmon + "";
                     if (tmpmon < 0)
                     {
@@ -453,12 +453,12 @@ public class BankCTRL : MonoBehaviour
 
             case 555:
                 {
-                    long aaa = System.Convert.ToInt64(tmps);
-                    aaa = (long)(aaa + (players.GetMoney() * 0.5));
-                    if (aaa > players.GetMoney())
-                        aaa = players.GetMoney();
+                    long amount = System.Convert.ToInt64(tmps);
+                    amount = (long)(amount + (players.GetMoney() * 0.5));
+                    if (amount > players.GetMoney())
+                        amount = players.GetMoney();
 
-                    tmpmon = aaa;
+                    tmpmon = amount;
                     tmps = tmpmon + "";
                     if (tmpmon < 0)
                     {
