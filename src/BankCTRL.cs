@@ -703,14 +703,14 @@ public class BankCTRL : MonoBehaviour
         goldss[4].text = localizes.Gold1(5);
     }
 
-    private void GoldPop2(string asd)
+    private void GoldPop2(string message)
     {
-        goldtext[3].text = asd;
+        goldtext[3].text = message;
     }
 
-    public void GoldBuySell(bool aa)
+    public void GoldBuySell(bool buy)
     {
-        if (aa)
+        if (buy)
         {
             if (todaygold > 0)
             {
