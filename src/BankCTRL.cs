@@ -793,11 +793,11 @@ public class BankCTRL : MonoBehaviour
     long tmpint = 0;
     string tmpst = "0";
 
-    bool lores;
+    bool loanMode;
 
-    public void Loress(bool sd)
+    public void Loress(bool loan)
     {
-        lores = sd;
+        loanMode = loan;
     }
     int mode;
 
@@ -805,7 +805,7 @@ public class BankCTRL : MonoBehaviour
     {
         tmpint = 0;
 
-        if (!lores)
+        if (!loanMode)
         {
             a += 2;
         }
@@ -1043,17 +1043,17 @@ public class BankCTRL : MonoBehaviour
                     }
                     else if (mode == 2)
                     {
-                        long bbb = (long)(loan1 * 0.1);
-                        if ((loan1 - bbb) >= 0)
-                            tmpint = bbb;
+                        long amount = (long)(loan1 * 0.1);
+                        if ((loan1 - amount) >= 0)
+                            tmpint = amount;
                         else
                             tmpint = loan1;
                     }
                     else
                     {
-                        long bbb = (long)(loan2 * 0.1);
-                        if ((loan2 - bbb) >= 0)
-                            tmpint = bbb;
+                        long amount = (long)(loan2 * 0.1);
+                        if ((loan2 - amount) >= 0)
+                            tmpint = amount;
                         else
                             tmpint = loan2;
                     }
@@ -1084,17 +1084,17 @@ public class BankCTRL : MonoBehaviour
                     }
                     else if (mode == 2)
                     {
-                        long bbb = (long)(loan1 * 0.5);
-                        if ((loan1 - bbb) >= 0)
-                            tmpint = bbb;
+                        long amount = (long)(loan1 * 0.5);
+                        if ((loan1 - amount) >= 0)
+                            tmpint = amount;
                         else
                             tmpint = loan1;
                     }
                     else
                     {
-                        long bbb = (long)(loan2 * 0.5);
-                        if ((loan2 - bbb) >= 0)
-                            tmpint = bbb;
+                        long amount = (long)(loan2 * 0.5);
+                        if ((loan2 - amount) >= 0)
+                            tmpint = amount;
                         else
                             tmpint = loan2;
                     }
@@ -1125,17 +1125,17 @@ public class BankCTRL : MonoBehaviour
                     }
                     else if (mode == 2)
                     {
-                        long bbb = players.GetMoney();
-                        if ((loan1 - bbb) >= 0)
-                            tmpint = bbb;
+                        long amount = players.GetMoney();
+                        if ((loan1 - amount) >= 0)
+                            tmpint = amount;
                         else
                             tmpint = loan1;
                     }
                     else
                     {
-                        long bbb = players.GetMoney();
-                        if ((loan2 - bbb) >= 0)
-                            tmpint = bbb;
+                        long amount = players.GetMoney();
+                        if ((loan2 - amount) >= 0)
+                            tmpint = amount;
                         else
                             tmpint = loan2;
                     }
@@ -1202,15 +1202,15 @@ public class BankCTRL : MonoBehaviour
         {
             if (tmpint <= loan1)
             {
-                long riv = (long)(tmpint * 0.01 * eindexs.Bank1());
-                long re = tmpint - riv;
-                loan1 -= re;
+                long interest = (long)(tmpint * 0.01 * eindexs.Bank1());
+                long principal = tmpint - interest;
+                loan1 -= principal;
 
                 players.Incomming(-tmpint);
 
-                if (players.Billing(riv))
+                if (players.Billing(interest))
                 {
-                    loan1 -= riv;
+                    loan1 -= interest;
                     if (loan1 < 0)
                         loan1 = 0;
                 }
@@ -1229,15 +1229,15 @@ public class BankCTRL : MonoBehaviour
         {
             if (tmpint <= loan2)
             {
-                long riv = (long)(tmpint * 0.01 * eindexs.Bank2());
-                long re = tmpint - riv;
-                loan2 -= re;
+                long interest = (long)(tmpint * 0.01 * eindexs.Bank2());
+                long principal = tmpint - interest;
+                loan2 -= principal;
 
                 players.Incomming(-tmpint);
 
-                if (players.Billing(riv))
+                if (players.Billing(interest))
                 {
-                    loan2 -= riv;
+                    loan2 -= interest;
                     if (loan2 < 0)
                         loan2 = 0;
                 }
