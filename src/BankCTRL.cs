@@ -1278,7 +1278,7 @@ public class BankCTRL : MonoBehaviour
     bool[] ok = new bool[10];
     string[] alist = new string[10];
 
-    public void AuctionSetting(bool isons, string[] asd)
+    public void AuctionSetting(bool isons, string[] lots)
     {
         if (!isons)
         {
@@ -1314,7 +1314,7 @@ public class BankCTRL : MonoBehaviour
             }
 
             aucmode = 2;
-            alist = asd;
+            alist = lots;
 
             int count = 0;
             for (int i = 0; i < 10; i++)
@@ -1381,12 +1381,12 @@ public class BankCTRL : MonoBehaviour
 
                         if (agolist[i] != 0)
                         {
-                            long hie = sectors.PointPrice(fir, sec);
-                            long aha = (long)(Random.Range(0.6f, 1.05f) * hie);
-                            if (agolist[i] < aha)
+                            long price = sectors.PointPrice(fir, sec);
+                            long rivalBid = (long)(Random.Range(0.6f, 1.05f) * price);
+                            if (agolist[i] < rivalBid)
                             {
                                 players.Incomming((long)(agolist[i] * 0.1));
-                                agolist[i] = aha;
+                                agolist[i] = rivalBid;
                                 ok[i] = false;
                                 relist[i] = 0;
                                 string adr = townctrls.Adress(fir, sec);
@@ -1407,8 +1407,8 @@ public class BankCTRL : MonoBehaviour
                         }
                         else
                         {
-                            long std = sectors.PointPrice(fir, sec);
-                            agolist[i] = (long)(Random.Range(0.7f, 1.01f) * std);
+                            long price = sectors.PointPrice(fir, sec);
+                            agolist[i] = (long)(Random.Range(0.7f, 1.01f) * price);
                             relist[i] = 0;
                             ok[i] = false;
                         }
