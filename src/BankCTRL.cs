@@ -1729,9 +1729,9 @@ public class BankCTRL : MonoBehaviour
 
     [SerializeField] public Text fairytell;
 
-    long debets = 0;
-    long second = 0;
-    long totaldebets = 0;
+    long debts = 0;
+    long payout = 0;
+    long totaldebts = 0;
     int kmon = 0;
 
     public void IntoFairy(int a)
@@ -1760,8 +1760,8 @@ public class BankCTRL : MonoBehaviour
             {
                 m2 = 10000000000;
             }
-            debets = m1 + m2;
-            second = m2;
+            debts = m1 + m2;
+            payout = m2;
 
             fairy1[0].text = localizes.Fairy1(0) + m1.ToString("N0",Player.cultures[LocalizingCTRL.langIterator]) + " G";
             fairy1[1].text = localizes.Fairy1(1) + m2.ToString("N0",Player.cultures[LocalizingCTRL.langIterator]) + " G";
@@ -1787,7 +1787,7 @@ public class BankCTRL : MonoBehaviour
                 m2 = 10000000000;
             }
 
-            second = m2;
+            payout = m2;
 
 
             fairy2[0].text = localizes.Fairy1(0) + m1.ToString("N0",Player.cultures[LocalizingCTRL.langIterator]) + " G";
@@ -1819,15 +1819,15 @@ public class BankCTRL : MonoBehaviour
         int a = months.value + 1;
         a *= 6;
         kmon = a;
-        double c = debets;
+        double c = debts;
 
         for(int i = 0; i < a; i++)
         {
             if(c < 100000000000000000)
                 c = c * 1.07;
         }
-        totaldebets = (long)c;
-        fairy1[4].text = localizes.Fairy1(4) + totaldebets.ToString("N0",Player.cultures[LocalizingCTRL.langIterator]) + " G";
+        totaldebts = (long)c;
+        fairy1[4].text = localizes.Fairy1(4) + totaldebts.ToString("N0",Player.cultures[LocalizingCTRL.langIterator]) + " G";
         loanokay.interactable = true;
     }
 
@@ -1835,10 +1835,10 @@ public class BankCTRL : MonoBehaviour
     {
         loan1 = 0;
         loan2 = 0;
-        players.Incomming(second);
+        players.Incomming(payout);
 
         fairy[0] = kmon;
-        fairy[1] = totaldebets;
+        fairy[1] = totaldebts;
 
         allpops.CashSound();
         IntoFairy(0);
@@ -1856,9 +1856,9 @@ public class BankCTRL : MonoBehaviour
             loan2 = 0;
             fairy[1] = 0;
             fairy[0] = 0;
-            players.Incomming(second);
+            players.Incomming(payout);
             goldok.interactable = false;
-            StartCoroutine(ASSS());
+            StartCoroutine(ReopenFairyInfo());
         }
         else
         {
@@ -1867,7 +1867,7 @@ public class BankCTRL : MonoBehaviour
         }
     }
 
-    IEnumerator ASSS()
+    IEnumerator ReopenFairyInfo()
     {
         yield return new WaitForSeconds(1);
         CallFairyInfo();
