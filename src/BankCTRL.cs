@@ -1884,7 +1884,7 @@ public class BankCTRL : MonoBehaviour
     long tmpmoney = 0;
     long saving = 0;
     bool monthuse = false;
-    int mod;
+    int depositMode;
 
     public void CallDeposit()
     {
@@ -1917,7 +1917,7 @@ public class BankCTRL : MonoBehaviour
     {
         if (a == 0)
         {
-            mod = a;
+            depositMode = a;
             depo[1].interactable = false;
             depo[2].interactable = true;
             deposlider.interactable = true;
@@ -1925,7 +1925,7 @@ public class BankCTRL : MonoBehaviour
         }
         else if (a == 1)
         {
-            mod = a;
+            depositMode = a;
             depo[0].interactable = false;
             depo[2].interactable = true;
             deposlider.interactable = true;
@@ -1933,7 +1933,7 @@ public class BankCTRL : MonoBehaviour
         }
         else
         {
-            if (mod == 0)
+            if (depositMode == 0)
             {
                 players.Incomming(-tmpmoney);
                 saving += tmpmoney;
@@ -1952,12 +1952,12 @@ public class BankCTRL : MonoBehaviour
 
     public void Valcheck()
     {
-        double ss = deposlider.value;
+        double share = deposlider.value;
        
-        if(mod == 0)
+        if(depositMode == 0)
         {
             tmpmoney = players.GetMoney();
-            tmpmoney = (long)(tmpmoney * ss);
+            tmpmoney = (long)(tmpmoney * share);
 
             if(tmpmoney == 0)
                 deptext[6].text = "0";
