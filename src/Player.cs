@@ -246,10 +246,10 @@ public class Player : MonoBehaviour
             }
         }
 
-        long mo = TotalMoneyBank();
-        if(mo<0)
+        long netWorth = TotalMoneyBank();
+        if(netWorth<0)
         {
-            calcul2 = calcul2 - mo;
+            calcul2 = calcul2 - netWorth;
         }
 
         banks.LoanMaxs1(calcul1);
