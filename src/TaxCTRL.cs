@@ -15,7 +15,7 @@ public class TaxCTRL : MonoBehaviour
     public Text Wagetext2;
     public Text[] Wagetext=new Text[11];
     private int count;
-    float[] tax1base ={0, 0.05f, 0.07f, 0.09f, 0.12f, 0.15f, 0.18f, 0.2f, 0.22f, 0.24f, 0.25f, 0.3f };
+    float[] workTaxRates ={0, 0.05f, 0.07f, 0.09f, 0.12f, 0.15f, 0.18f, 0.2f, 0.22f, 0.24f, 0.25f, 0.3f };
 
     private long[] taxTotals = new long[10];
 
@@ -30,7 +30,7 @@ public class TaxCTRL : MonoBehaviour
         taxs[2] = GetComponent<Player>().BaeDang();
         taxs[3] = -GetComponent<Player>().TotalMoneyVal();
 
-        float workbase = economyIndex.GetComponent<EconomicIndex>().WorkRate() * tax1base[level];
+        float workbase = economyIndex.GetComponent<EconomicIndex>().WorkRate() * workTaxRates[level];
 
         //work tax
         taxs[4] = -(long)((double)(money) * workbase);
