@@ -1274,7 +1274,7 @@ public class BankCTRL : MonoBehaviour
     long[] agolist = new long[10];
     long[] relist = new long[10];
     long[] fairy = new long[2];
-    int[] cham = new int[10];
+    int[] bidders = new int[10];
     bool[] ok = new bool[10];
     string[] alist = new string[10];
 
@@ -1288,7 +1288,7 @@ public class BankCTRL : MonoBehaviour
                 alist[i] = null;
                 agolist[i] = 0;
                 relist[i] = 0;
-                cham[i] = 0;
+                bidders[i] = 0;
                 ok[i] = false;
 
                 aucbts[i].SetActive(false);
@@ -1309,7 +1309,7 @@ public class BankCTRL : MonoBehaviour
                 alist[i] = null;
                 agolist[i] = 0;
                 relist[i] = 0;
-                cham[i] = 0;
+                bidders[i] = 0;
                 ok[i] = false;
             }
 
@@ -1334,7 +1334,7 @@ public class BankCTRL : MonoBehaviour
 
                 aucbts[i].transform.GetChild(0).GetComponent<Image>().sprite = bases.pointimage(first, second);
                 aucbts[i].SetActive(true);
-                cham[i] = Random.Range(4, 30);
+                bidders[i] = Random.Range(4, 30);
             }
         }
 
@@ -1352,7 +1352,7 @@ public class BankCTRL : MonoBehaviour
                 aucbts[i].SetActive(false);
                 agolist[i] = 0;
                 relist[i] = 0;
-                cham[i] = 0;
+                bidders[i] = 0;
                 ok[i] = false;
                 alist[i] = null;
             }
@@ -1436,7 +1436,7 @@ public class BankCTRL : MonoBehaviour
         sv2.a1 = agolist;
         sv2.a2 = relist;
         sv2.a3 = fairy;
-        sv2.a4 = cham;
+        sv2.a4 = bidders;
         sv2.a5 = ok;
         sv2.a6 = alist;
         sv2.a7 = saving;
@@ -1450,7 +1450,7 @@ public class BankCTRL : MonoBehaviour
         agolist = aa.a1;
         relist = aa.a2;
         fairy = aa.a3;
-        cham = aa.a4;
+        bidders = aa.a4;
         ok = aa.a5;
         alist = aa.a6;
         saving = aa.a7;
@@ -1504,7 +1504,7 @@ public class BankCTRL : MonoBehaviour
 
                 aucbts[i].transform.GetChild(0).GetComponent<Image>().sprite = bases.pointimage(first,second);
                 aucbts[i].SetActive(true);
-                cham[i] += Random.Range(2, 10);
+                bidders[i] += Random.Range(2, 10);
             }
 
             AuBtCheck(0);
@@ -1581,7 +1581,7 @@ public class BankCTRL : MonoBehaviour
             else
                 Binfo[3].text = ((long)(re * 0.5)).ToString("N0",Player.cultures[LocalizingCTRL.langIterator]);
 
-            Binfo[4].text = cham[a] + "";
+            Binfo[4].text = bidders[a] + "";
 
             if (agolist[a] == 0)
             {
@@ -1792,22 +1792,22 @@ public class BankCTRL : MonoBehaviour
 
             fairy2[0].text = localizes.Fairy1(0) + m1.ToString("N0",Player.cultures[LocalizingCTRL.langIterator]) + " G";
             fairy2[1].text = localizes.Fairy1(1) + m2.ToString("N0",Player.cultures[LocalizingCTRL.langIterator]) + " G";
-            long tt = 0;
+            long goldCost = 0;
             if (m1 > 1000000000000)
-                tt = 200;
+                goldCost = 200;
             else if (m1 > 500000000000)
-                tt = 100;
+                goldCost = 100;
             else if (m1 > 100000000000)
-                tt = 50;
+                goldCost = 50;
             else if (m1 > 50000000000)
-                tt = 30;
+                goldCost = 30;
             else if (m1 > 10000000000)
-                tt = 20;
+                goldCost = 20;
             else
-                tt = 15;
+                goldCost = 15;
 
-            kmon = (int)tt;
-            fairy2[2].text = localizes.Fairy1(7) + tt + localizes.Fairy1(8);
+            kmon = (int)goldCost;
+            fairy2[2].text = localizes.Fairy1(7) + goldCost + localizes.Fairy1(8);
             fairy2[3].text = localizes.Fairy1(9);
         }
     }
