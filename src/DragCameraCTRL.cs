@@ -37,30 +37,30 @@ public class DragCameraCTRL : MonoBehaviour {
 				movy = invertMoveY ? movy :movy*-0.5f;
 				_camara.transform.position += new Vector3(movx,movy,0);
 				if(_camara.transform.position.x<22.28f){
-					_camara.transform.position = RetrunLimit(22.28f,_camara.transform.position.y);
+					_camara.transform.position = ReturnLimit(22.28f,_camara.transform.position.y);
 				}
 				if(_camara.transform.position.x>56.13f){
-					_camara.transform.position = RetrunLimit(56.13f,_camara.transform.position.y);
+					_camara.transform.position = ReturnLimit(56.13f,_camara.transform.position.y);
 				}
 				if(_camara.transform.position.y< -9.65f){
-					_camara.transform.position = RetrunLimit(_camara.transform.position.x,-9.65f);
+					_camara.transform.position = ReturnLimit(_camara.transform.position.x,-9.65f);
 				}
 				if(_camara.transform.position.y> 1f){
-					_camara.transform.position = RetrunLimit(_camara.transform.position.x,1f);
+					_camara.transform.position = ReturnLimit(_camara.transform.position.x,1f);
 				}
 			}
 		}
 	}
-	private Vector3 RetrunLimit(float x,float y)
+	private Vector3 ReturnLimit(float x,float y)
 	{
 		tmpvec = _camara.transform.position;
 		tmpvec.x = x;
 		tmpvec.y = y;
 		return tmpvec;
 	}
-	private void IsOns(bool asd)
+	private void IsOns(bool hide)
 	{
-		if(asd){
+		if(hide){
 			for(int a = 0; a<12; a++){
 				bts[a].SetActive(false);
 			}
