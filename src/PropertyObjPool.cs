@@ -25,7 +25,7 @@ public class PropertyObjPool : MonoBehaviour
         poolobjList = new List<GameObject>();
         for (int i = 0; i < poolAmount; i++)
         {
-            GameObject ptObj = (GameObject)Instantiate(pooltext);
+            GameObject ptObj = Instantiate(pooltext);
             ptObj.transform.parent = goal.transform;
             ptObj.transform.localScale = forscale;
             ptObj.SetActive(false);
@@ -45,7 +45,7 @@ public class PropertyObjPool : MonoBehaviour
                 return poolobjList[i];
             }
         }
-        GameObject ptObj = (GameObject)Instantiate(pooltext);
+        GameObject ptObj = Instantiate(pooltext);
         ptObj.transform.parent = goal.transform;
         ptObj.transform.localScale = forscale;
         ptObj.SetActive(false);
