@@ -146,120 +146,120 @@ public class TownCTRL : MonoBehaviour {
         manager.GetComponent<AllPopupManager>().TownPopup(1);
 
 
-        int[,] chack = GetComponent<Sector>().ReturnSector(a);
-        int[,] scetor=null;
+        int[,] buildings = GetComponent<Sector>().ReturnSector(a);
+        int[,] owned=null;
         switch(a){
             case 0:
-                scetor = own1;
+                owned = own1;
                 point = 1;
                 minimap.transform.localPosition = new Vector3(2, 3);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector A";
                 break;
             case 1:
-                scetor = own2;
+                owned = own2;
                 point = 2;
                 minimap.transform.localPosition = new Vector3(-35, 3);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector B";
                 break;
             case 2:
-                scetor = own3;
+                owned = own3;
                 point = 3;
                 minimap.transform.localPosition = new Vector3(-179, 3);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector C";
                 break;
             case 3:
-                scetor = own4;
+                owned = own4;
                 point = 4;
                 minimap.transform.localPosition = new Vector3(-263, 3);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector D";
                 break;
             case 4:
-                scetor = own5;
+                owned = own5;
                 point = 5;
                 minimap.transform.localPosition = new Vector3(-1, 179);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector E";
                 break;
             case 5:
-                scetor = own6;
+                owned = own6;
                 point = 6;
                 minimap.transform.localPosition = new Vector3(-50, 179);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector F";
                 break;
             case 6:
-                scetor = own7;
+                owned = own7;
                 point = 7;
                 minimap.transform.localPosition = new Vector3(-178, 145);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector G";
                 break;
             case 7:
-                scetor = own8;
+                owned = own8;
                 point = 8;
                 minimap.transform.localPosition = new Vector3(-178, 270);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector H";
 
                 break;
             case 8:
-                scetor = own9;
+                owned = own9;
                 point = 9;
                 minimap.transform.localPosition = new Vector3(-283, 178);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector I";
 
                 break;
             case 9:
-                scetor = own10;
+                owned = own10;
                 point = 10;
                 minimap.transform.localPosition = new Vector3(2, 336);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector J";
 
                 break;
             case 10:
-                scetor = own11;
+                owned = own11;
                 point = 11;
                 minimap.transform.localPosition = new Vector3(-57, 336);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector K";
 
                 break;
             case 11:
-                scetor = own12;
+                owned = own12;
                 point = 12;
                 minimap.transform.localPosition = new Vector3(-215, 341);
                 infoss.transform.GetChild(0).transform.GetChild(0).GetComponent<Text>().text = "Sector L";
 
                 break;
             default:
-                scetor = own1;
+                owned = own1;
                 point = 0;
                 break;
         }
-        tmpint = scetor;
+        tmpint = owned;
 
-        int row = chack.GetLength(0);
-        int col = chack.Length / row;
+        int row = buildings.GetLength(0);
+        int col = buildings.Length / row;
         
-        MAX = scetor.GetLength(0) * scetor.GetLength(1);
-        for (int i = 0; i < scetor.GetLength(0); i++) {
-            for (int j = 0; j < scetor.GetLength(1); j++) {
-                if (scetor[i, j] == 1){
+        MAX = owned.GetLength(0) * owned.GetLength(1);
+        for (int i = 0; i < owned.GetLength(0); i++) {
+            for (int j = 0; j < owned.GetLength(1); j++) {
+                if (owned[i, j] == 1){
                     Own++;                 
                 }
             }
         }
-        float tmpss = 0;
-        if (Own == 0) tmpss=0;
-        else tmpss = ((float)Own / (float)MAX) * 100;
-        infosspercent.text = localizes.Towninfoss(0) +tmpss.ToString("N0")+"%";
+        float percent = 0;
+        if (Own == 0) percent=0;
+        else percent = ((float)Own / (float)MAX) * 100;
+        infosspercent.text = localizes.Towninfoss(0) +percent.ToString("N0")+"%";
         for (int i = 0; i < row; i++){
             for (int j = 0; j < col; j++){           
-               if(chack[i,j]==0)
+               if(buildings[i,j]==0)
                     minimap.transform.GetChild(a).transform.GetChild(j).transform.GetChild(i).GetComponent<Image>().color = f0;
-               else  if (100 <= chack[i, j] && chack[i, j] <= 180)
+               else  if (100 <= buildings[i, j] && buildings[i, j] <= 180)
                     minimap.transform.GetChild(a).transform.GetChild(j).transform.GetChild(i).GetComponent<Image>().color = f1;
-                else if (200 <= chack[i, j] && chack[i, j] <= 280)
+                else if (200 <= buildings[i, j] && buildings[i, j] <= 280)
                     minimap.transform.GetChild(a).transform.GetChild(j).transform.GetChild(i).GetComponent <Image>().color = f2;
                 else
                     minimap.transform.GetChild(a).transform.GetChild(j).transform.GetChild(i).GetComponent<Image>().color = f3;
 
-               if (scetor[i, j] == 1)
+               if (owned[i, j] == 1)
                    minimap.transform.GetChild(a).transform.GetChild(j).transform.GetChild(i).GetComponent<Outline>().effectColor = o2;
                else
                    minimap.transform.GetChild(a).transform.GetChild(j).transform.GetChild(i).GetComponent<Outline>().effectColor = o1;  
