@@ -321,7 +321,7 @@ public class TownCTRL : MonoBehaviour {
 
 
 
-        int tmp = 0,Tmp=0;
+        int tmp = 0,lot=0;
 
         switch (x)
         {
@@ -430,47 +430,47 @@ public class TownCTRL : MonoBehaviour {
         switch (tmp)
         {
                 case 1:
-                 Tmp = y * 4 + x;
+                 lot = y * 4 + x;
                 break;
             case 2:
-                Tmp = y*7 +(x-5);
+                lot = y*7 +(x-5);
                break;
             case 3:
-                 Tmp = y*10 +(x-13);
+                 lot = y*10 +(x-13);
                break;
             case 4:
-                 Tmp = y *6 +(x-24);
+                 lot = y *6 +(x-24);
                break;
             
             case 5:
-                 Tmp = (y-10)*4+x;
+                 lot = (y-10)*4+x;
                break;
             case 6:
-                 Tmp = (y-10)*7 +(x-5);
+                 lot = (y-10)*7 +(x-5);
                break;
             case 7:
-                 Tmp = (y-10)*10 +(x-13);
+                 lot = (y-10)*10 +(x-13);
                break;
             case 8:
-                 Tmp = (y-17)*10+(x-13);
+                 lot = (y-17)*10+(x-13);
                 break;
             case 9:
-                 Tmp = (y-10)*6 +(x-24);
+                 lot = (y-10)*6 +(x-24);
                 break;
 
             case 10:
-              Tmp = (y-21)*4+x;
+              lot = (y-21)*4+x;
               break;
             case 11:
-              Tmp =(y-21)*7+(x-5);
+              lot =(y-21)*7+(x-5);
               break;
             case 12:
-              Tmp =(y-25)*17+(x-13);
+              lot =(y-25)*17+(x-13);
               break;
         }
         point = tmp;
-        sectorpoint = Tmp;
-        Debug.Log("Scetornum!!!!!!!!!!!! " + Tmp);
+        sectorpoint = lot;
+        Debug.Log("Scetornum!!!!!!!!!!!! " + lot);
         Access();
     }
     public void Access()
