@@ -64,7 +64,7 @@ public class TownCTRL : MonoBehaviour {
     int point;
     int localx, localy;
     public long tmpprice;
-    long tmpper;
+    long priceStep;
     public Text tmpss;
 
     int x, y, sector; //섹터 로컬좌표;
@@ -676,7 +676,7 @@ public class TownCTRL : MonoBehaviour {
         long tmpval = GetComponent<Sector>().PointPrice(y, x);
         p2[4].text = tmpval.ToString("N0", Player.cultures[LocalizingCTRL.langIterator])+" G";
         tmpprice = tmpval;
-        tmpper = (long)(tmpval * 0.05); //5%     
+        priceStep = (long)(tmpval * 0.05); //5%     
        
         p2[6].text = tmpval.ToString("N0", Player.cultures[LocalizingCTRL.langIterator]);
         tmpval =GetComponent<Sector>().PointPerMonth(y, x);
@@ -706,11 +706,11 @@ public class TownCTRL : MonoBehaviour {
     }
     public void UpPrice(bool up)
     {
-        if (up) tmpprice += tmpper;
+        if (up) tmpprice += priceStep;
         else
         {
 
-            tmpprice -= tmpper;
+            tmpprice -= priceStep;
 
         }
         if (tmpprice < 1) tmpprice = 1;
@@ -718,11 +718,11 @@ public class TownCTRL : MonoBehaviour {
     }
     public void UpPrice2(bool up)
     {
-        if (up) tmpprice += tmpper*5;
+        if (up) tmpprice += priceStep*5;
         else
         {
             
-            tmpprice -= tmpper*5;
+            tmpprice -= priceStep*5;
            
         }
         if (tmpprice < 1) tmpprice = 1;
