@@ -824,11 +824,11 @@ public class TownCTRL : MonoBehaviour {
             }          
             else if (tmpint[tmpx, tmpy] == 0)
             {//비소유지 클릭한
-                long assest = GetComponent<Sector>().PointPrice(y, x);
+                long worth = GetComponent<Sector>().PointPrice(y, x);
                 if (sell[field_x, field_y] != 0)
                 {//판매제시장이 있는곳
-                    assest = (long)(assest * Random.Range(0.86f, 1.15f));
-                    if (assest <= tmpprice)
+                    worth = (long)(worth * Random.Range(0.86f, 1.15f));
+                    if (worth <= tmpprice)
                     {
                         if (players.Billing(tmpprice)) //구매성공
                         {
@@ -891,12 +891,12 @@ public class TownCTRL : MonoBehaviour {
                     { //가격이 턱없이 낮음//메시지 띄움
                         
                         checkpop[2].GetComponent<Image>().sprite = illust[0];
-                        if ((long)(assest * 0.8) < tmpprice)
+                        if ((long)(worth * 0.8) < tmpprice)
                         {
                             checkpop[1].GetComponent<Text>().text = localizes.TownBase4(2);
                         }
                         else
-                            if ((long)(assest * 0.6) < tmpprice)
+                            if ((long)(worth * 0.6) < tmpprice)
                             {
                                 checkpop[1].GetComponent<Text>().text = localizes.TownBase4(3);
                             }
@@ -910,9 +910,9 @@ public class TownCTRL : MonoBehaviour {
                 else
                 {//판매품목 X
                     float tmpval = Random.Range(1.2f, 2.0f);
-                    assest = (long)(assest*tmpval);
+                    worth = (long)(worth*tmpval);
                     checkpop[2].GetComponent<Image>().sprite = illust[0];
-                    if (assest <= tmpprice)
+                    if (worth <= tmpprice)
                     {
                         if (players.Billing(tmpprice))
                         {
@@ -973,12 +973,12 @@ public class TownCTRL : MonoBehaviour {
                     else
                     {      
                         
-                        if ((long)(assest * 0.8) < tmpprice)
+                        if ((long)(worth * 0.8) < tmpprice)
                         { 
                             checkpop[1].GetComponent<Text>().text = localizes.TownBase4(2);
                         }
                         else
-                            if ((long)(assest * 0.6) < tmpprice)
+                            if ((long)(worth * 0.6) < tmpprice)
                             {
                                 checkpop[1].GetComponent<Text>().text = localizes.TownBase4(2);
                             }
@@ -1089,8 +1089,8 @@ public class TownCTRL : MonoBehaviour {
             else
             { 
                 
-                long assest = 3*GetComponent<Sector>().PointPrice(y, x);
-                if (assest < tmpprice)
+                long worth = 3*GetComponent<Sector>().PointPrice(y, x);
+                if (worth < tmpprice)
                 {
                     if (players.Billing(tmpprice))
                     {
@@ -1226,8 +1226,8 @@ public class TownCTRL : MonoBehaviour {
                         sell[i, j] = 0;
                     else
                     {
-                        long assest = GetComponent<Sector>().PointPrice(i, j);
-                        if (sell[i, j] < (long)(assest*1.2))
+                        long worth = GetComponent<Sector>().PointPrice(i, j);
+                        if (sell[i, j] < (long)(worth*1.2))
                         {
                             players.TownOwns(i, j, false, 0);
                             if (j < 4)
