@@ -1806,33 +1806,33 @@ public class TownCTRL : MonoBehaviour {
 
 
 
-        string[] test = new string[10];
-        int Var = 0;
+        string[] addresses = new string[10];
+        int count = 0;
         for (int i = 0; i < 30; i++)
         {
             for (int j = 0; j < 30; j++)
             {
                 if (sell[i, j] == 100)
                 {
-                    if (numb > Var)
+                    if (numb > count)
                     {
-                        test[Var] = i + "/" + j;
+                        addresses[count] = i + "/" + j;
                         sell[i, j] = 200;
-                        Var++;                        
+                        count++;                        
                     }
                 }
             }
         }
-        if (Var == 0)
+        if (count == 0)
         {
             bank.GetComponent<BankCTRL>().AuctionSetting(false, new string[10]);
         }
         else
         {            
-            for (int i = Var; i < 10; i++)             
-                test[i] = "a";
+            for (int i = count; i < 10; i++)             
+                addresses[i] = "a";
             
-            bank.GetComponent<BankCTRL>().AuctionSetting(true, test);
+            bank.GetComponent<BankCTRL>().AuctionSetting(true, addresses);
         }
     }
     public void PointSellSet(int x,int y)
