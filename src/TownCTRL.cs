@@ -1857,53 +1857,53 @@ public class TownCTRL : MonoBehaviour {
 
 
 
-    public void Buying(string adress,long price)
+    public void Buying(string address,long price)
     {
-        string[] tt = adress.Split('/');
-        int t1 = System.Convert.ToInt32(tt[0]);
-        int t2 = System.Convert.ToInt32(tt[1]);
-        sell[t1,t2]=0;
-        players.TownOwns(t1, t2, true, price);
-        int[] xxx = Adressreturn(t2,t1);
-        switch (xxx[0])
+        string[] parts = address.Split('/');
+        int row = System.Convert.ToInt32(parts[0]);
+        int col = System.Convert.ToInt32(parts[1]);
+        sell[row,col]=0;
+        players.TownOwns(row, col, true, price);
+        int[] spot = Adressreturn(col,row);
+        switch (spot[0])
         {
           
 
             case 1:
-                own1[xxx[1], xxx[2]] = 1;
+                own1[spot[1], spot[2]] = 1;
                 break;
             case 2:
-                own2[xxx[1], xxx[2]] = 1;
+                own2[spot[1], spot[2]] = 1;
                 break;
             case 3:
-                own3[xxx[1], xxx[2]] = 1;
+                own3[spot[1], spot[2]] = 1;
                 break;
             case 4:
-                own4[xxx[1], xxx[2]] = 1;
+                own4[spot[1], spot[2]] = 1;
                 break;
             case 5:
-                own5[xxx[1], xxx[2]] = 1;
+                own5[spot[1], spot[2]] = 1;
                 break;
             case 6:
-                own6[xxx[1], xxx[2]] = 1;
+                own6[spot[1], spot[2]] = 1;
                 break;
             case 7:
-                own7[xxx[1], xxx[2]] = 1;
+                own7[spot[1], spot[2]] = 1;
                 break;
             case 8:
-                own8[xxx[1], xxx[2]] = 1;
+                own8[spot[1], spot[2]] = 1;
                 break;
             case 9:
-                own9[xxx[1], xxx[2]] = 1;
+                own9[spot[1], spot[2]] = 1;
                 break;
             case 10:
-                own10[xxx[1], xxx[2]] = 1;
+                own10[spot[1], spot[2]] = 1;
                 break;
             case 11:
-                own11[xxx[1], xxx[2]] = 1;
+                own11[spot[1], spot[2]] = 1;
                 break;
             case 12:
-                own12[xxx[1], xxx[2]] = 1;
+                own12[spot[1], spot[2]] = 1;
                 break;
         }
     }
