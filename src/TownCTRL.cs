@@ -38,7 +38,7 @@ public class TownCTRL : MonoBehaviour {
 
     long[,] sell = new long[30, 30];
 
-    int[,] tmpint;  //선택된 좌표 
+    int[,] selectedOwn;  //선택된 좌표 
 
     public int sectorpoint = 1;
 
@@ -132,7 +132,7 @@ public class TownCTRL : MonoBehaviour {
 
         int MAX =0, Own=0;
      
-        tmpint = new int[0, 0];
+        selectedOwn = new int[0, 0];
         sectorpoint = 1;
 
         point = 0; //섹터구분용 포인트
@@ -231,7 +231,7 @@ public class TownCTRL : MonoBehaviour {
                 point = 0;
                 break;
         }
-        tmpint = owned;
+        selectedOwn = owned;
 
         int row = buildings.GetLength(0);
         int col = buildings.Length / row;
@@ -283,21 +283,21 @@ public class TownCTRL : MonoBehaviour {
         {
             tmp = System.Convert.ToInt32(t);
             tmp++;
-            if (tmp > tmpint.Length) tmp = 1;
+            if (tmp > selectedOwn.Length) tmp = 1;
         }
         else if (i == 88)
         {
             tmp = System.Convert.ToInt32(t);
             tmp--;
-            if (tmp <= 0) tmp = tmpint.Length;
+            if (tmp <= 0) tmp = selectedOwn.Length;
         }
         else
         {
             t = t + i;
             tmp = System.Convert.ToInt32(t);
-            if (tmp > tmpint.Length) tmp = tmpint.Length;
+            if (tmp > selectedOwn.Length) tmp = selectedOwn.Length;
         }
-        if (tmp > tmpint.Length) tmp = tmpint.Length;
+        if (tmp > selectedOwn.Length) tmp = selectedOwn.Length;
         sectorpoint = tmp;
         Debug.Log(tmp);
         choice.text = (char)(point + 64) +"-"+ sectorpoint;
@@ -316,7 +316,7 @@ public class TownCTRL : MonoBehaviour {
     
                 
       
-        tmpint = new int[0, 0];
+        selectedOwn = new int[0, 0];
         tmpss.text = "X = " + x + "  Y =" + y;
 
 
@@ -332,17 +332,17 @@ public class TownCTRL : MonoBehaviour {
                 if (y <= 9)
                 {
                     tmp = 1;
-                    tmpint = own1;
+                    selectedOwn = own1;
                 }
                 else if (y <= 20)
                 {
                     tmp = 5;
-                    tmpint = own5;
+                    selectedOwn = own5;
                 }
                 else
                 {
                     tmp = 10;
-                    tmpint = own10;
+                    selectedOwn = own10;
                 }
                 break;
 
@@ -356,17 +356,17 @@ public class TownCTRL : MonoBehaviour {
                 if (y <= 9)
                 {
                     tmp = 2;
-                    tmpint = own2;
+                    selectedOwn = own2;
                 }
                 else if (y <= 20)
                 {
                     tmp = 6;
-                    tmpint = own6;
+                    selectedOwn = own6;
                 }
                 else
                 {
                     tmp = 11;
-                    tmpint = own11;
+                    selectedOwn = own11;
                 }
                 break;
 
@@ -383,22 +383,22 @@ public class TownCTRL : MonoBehaviour {
                 if (y <= 9)
                 {
                     tmp = 3;
-                    tmpint = own3;
+                    selectedOwn = own3;
                 }
                 else if (y <= 16)
                 {
                     tmp = 7;
-                    tmpint = own7;
+                    selectedOwn = own7;
                 }
                 else if (y <= 24)
                 {
                     tmp = 8;
-                    tmpint = own8;
+                    selectedOwn = own8;
                 }
                 else
                 {
                     tmp = 12;
-                    tmpint = own12;
+                    selectedOwn = own12;
                 }
                 break;
 
@@ -411,17 +411,17 @@ public class TownCTRL : MonoBehaviour {
                  if (y <= 9)
                 {
                     tmp = 4;
-                    tmpint = own4;
+                    selectedOwn = own4;
                 }
                 else if (y <= 24)
                 {
                     tmp = 9;
-                    tmpint = own9;
+                    selectedOwn = own9;
                 }
                 else
                 {
                     tmp = 12;
-                    tmpint = own12;
+                    selectedOwn = own12;
                 }
                 break;
 
@@ -479,8 +479,8 @@ public class TownCTRL : MonoBehaviour {
         retsector = point - 1;
 
         int tmp = sectorpoint-1;
-        int row = tmpint.GetLength(0);
-        int col = tmpint.Length / row;
+        int row = selectedOwn.GetLength(0);
+        int col = selectedOwn.Length / row;
         int tmpy = tmp / row;
         int tmpx = tmp - tmpy*row;
 
@@ -488,7 +488,7 @@ public class TownCTRL : MonoBehaviour {
         localx = tmpx;
         localy = tmpy;
     
-        if (tmpint[tmpx, tmpy] == 1)
+        if (selectedOwn[tmpx, tmpy] == 1)
         {
             CallPoint(true, tmpx, tmpy);
         }
@@ -748,8 +748,8 @@ public class TownCTRL : MonoBehaviour {
             return;
         }
         int tmp = sectorpoint-1;
-        int row = tmpint.GetLength(0);
-        int col = tmpint.Length / row;
+        int row = selectedOwn.GetLength(0);
+        int col = selectedOwn.Length / row;
         int tmpy = tmp / row;
         int tmpx = tmp - tmpy*row;
 
@@ -809,7 +809,7 @@ public class TownCTRL : MonoBehaviour {
                 break;
         }
        
-            if (tmpint[tmpx, tmpy] == 1)
+            if (selectedOwn[tmpx, tmpy] == 1)
             { 
                 {//소유지 클릭
                     sell[field_x, field_y] = tmpprice;
@@ -822,7 +822,7 @@ public class TownCTRL : MonoBehaviour {
                     cancelbt.SetActive(true);
                 }
             }          
-            else if (tmpint[tmpx, tmpy] == 0)
+            else if (selectedOwn[tmpx, tmpy] == 0)
             {//비소유지 클릭한
                 long worth = GetComponent<Sector>().PointPrice(y, x);
                 if (sell[field_x, field_y] != 0)
@@ -1043,12 +1043,12 @@ public class TownCTRL : MonoBehaviour {
                             }
 
 
-                            tmpint[tmpx, tmpy] = 1;
+                            selectedOwn[tmpx, tmpy] = 1;
                         }
                         else
                         {
 
-                            switch (tmpint[tmpx, tmpy])
+                            switch (selectedOwn[tmpx, tmpy])
                             {
                                 
                                 case 2:
@@ -1064,7 +1064,7 @@ public class TownCTRL : MonoBehaviour {
                     }
                     else
                     {
-                        switch (tmpint[tmpx, tmpy])
+                        switch (selectedOwn[tmpx, tmpy])
                         {
                             
                             case 2:
@@ -1095,7 +1095,7 @@ public class TownCTRL : MonoBehaviour {
                     if (players.Billing(tmpprice))
                     {
                         checkpop[1].GetComponent<Text>().text = localizes.TownBase3(1);
-                        switch (tmpint[tmpx, tmpy])
+                        switch (selectedOwn[tmpx, tmpy])
                         {
                             
                             case 2:
@@ -1143,7 +1143,7 @@ public class TownCTRL : MonoBehaviour {
                                 own12[tmpx, tmpy] = 1;
                                 break;
                         }
-                        tmpint[tmpx, tmpy] = 1;
+                        selectedOwn[tmpx, tmpy] = 1;
                     }
                     else
                     {
