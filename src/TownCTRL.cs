@@ -1163,9 +1163,9 @@ public class TownCTRL : MonoBehaviour {
         Debug.Log("Test Activated");
     }
 
-    public void WorldPosition(bool asd)
+    public void WorldPosition(bool on)
     {
-        if (asd)
+        if (on)
         {
             for (int i = 0; i < 12; i++)
                 MapBts[i].SetActive(true);
@@ -1678,7 +1678,7 @@ public class TownCTRL : MonoBehaviour {
 
         return (char)(tmp+64)+"-"+tmpValue;
     }
-    int[] Adressreturn(int x,int y)
+    int[] AddressReturn(int x,int y)
     {
         int[] xy = new int[3];
         int tmp = 0;
@@ -1864,7 +1864,7 @@ public class TownCTRL : MonoBehaviour {
         int col = System.Convert.ToInt32(parts[1]);
         sell[row,col]=0;
         players.TownOwns(row, col, true, price);
-        int[] spot = Adressreturn(col,row);
+        int[] spot = AddressReturn(col,row);
         switch (spot[0])
         {
           
