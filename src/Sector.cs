@@ -1251,8 +1251,7 @@ public class Sector : MonoBehaviour {
         }else if (aa == 0) { k = 0;   a = 1;
         }
         
-        long xx = (long)((baseval[x, y]) * a * (xrate)) + k;
-		return xx;
+        return (long)((baseval[x, y]) * a * (xrate)) + k;
 	}
 
     //해당점의 월 수익
@@ -1265,9 +1264,7 @@ public class Sector : MonoBehaviour {
         }
         aa = PointPrice(x, y);
         
-        aa = (long)(aa * eindex.P_Val());
-
-        return aa;
+        return (long)(aa * eindex.P_Val());
     }
 
 

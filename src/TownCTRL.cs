@@ -115,8 +115,7 @@ public class TownCTRL : MonoBehaviour {
     }
 
     public long Price(int x,int y){
-        long tmp = GetComponent<Sector>().PointPrice(x, y);
-        return tmp;
+        return GetComponent<Sector>().PointPrice(x, y);
     }
     public void  IsTownNo()
     {//항상 2번에두고 켜고 끄기
