@@ -708,43 +708,43 @@ public class Sector : MonoBehaviour {
         
         switch (a) {
             case 1:
-                Cp(-25, 1);
+                ShiftLandValues(-25, 1);
                 break;
             case 2:
-                Cp(-18, 1);
+                ShiftLandValues(-18, 1);
                 break;
             case 3:
-                Cp(-12, 3);
+                ShiftLandValues(-12, 3);
                 break;
             case 4:
-                Cp(-7, 6);
+                ShiftLandValues(-7, 6);
                 break;
             case 5:
-                Cp(-4, 8);
+                ShiftLandValues(-4, 8);
                 break;
             case 6:
-                Cp(-3, 9);
+                ShiftLandValues(-3, 9);
                 break;
             case 7:
-                Cp(-3, 10);
+                ShiftLandValues(-3, 10);
                 break;
             case 8:
-                Cp(-3, 11);
+                ShiftLandValues(-3, 11);
                 break;
             case 9:
-                Cp(-1, 23);
+                ShiftLandValues(-1, 23);
                 break;
         }
     }
 
-     // val k1 퍼센트만큼 val k2 의 증감 
-    void Cp(int k1, int k2 ) {
+     // val minPercent 퍼센트만큼 val maxPercent 의 증감 
+    void ShiftLandValues(int minPercent, int maxPercent ) {
 
         for (int x = 0; x < 30; x++) { for (int y = 0; y < 30; y++) {
 
                 if (baseval[x, y] == 0) { }
                 else {
-                    baseval[x, y] = baseval[x, y] + (baseval[x, y] * (Random.Range((float)k1, (float)k2) * 0.01f));
+                    baseval[x, y] = baseval[x, y] + (baseval[x, y] * (Random.Range((float)minPercent, (float)maxPercent) * 0.01f));
 
                     if (baseval[x, y] > 1000) {
                         baseval[x, y] = 1000;
