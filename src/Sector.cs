@@ -702,11 +702,11 @@ public class Sector : MonoBehaviour {
 
     void Calculate() {
         
-        int a = eindex.M_Index();
+        int index = eindex.M_Index();
 
         Upgrade();
         
-        switch (a) {
+        switch (index) {
             case 1:
                 ShiftLandValues(-25, 1);
                 break;
@@ -762,11 +762,11 @@ public class Sector : MonoBehaviour {
     //확률적으로 업그레이드시킴
     void Upgrade() {
 
-        int[,] aa = GetComponent<TownCTRL>().ReturnOwn(1);
+        int[,] owned = GetComponent<TownCTRL>().ReturnOwn(1);
 
         for (int x = 0; x < 4; x++) { 	for (int y = 0; y < 10; y++) {
 
-                if (aa[x, y] != 1 ) {
+                if (owned[x, y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec1[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -800,11 +800,11 @@ public class Sector : MonoBehaviour {
 		    }
 	    }
         
-        aa = GetComponent<TownCTRL>().ReturnOwn(2);
+        owned = GetComponent<TownCTRL>().ReturnOwn(2);
 
         for (int x = 0; x < 7; x++) { 	for (int y = 0; y < 10; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec2[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -838,11 +838,11 @@ public class Sector : MonoBehaviour {
 		    }
 	    }
 
-        aa = GetComponent<TownCTRL>().ReturnOwn(3);
+        owned = GetComponent<TownCTRL>().ReturnOwn(3);
 
         for (int x = 0; x < 10; x++) { 	for (int y = 0; y < 10; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec3[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -876,11 +876,11 @@ public class Sector : MonoBehaviour {
 		    }
 	    }
 
-        aa = GetComponent<TownCTRL>().ReturnOwn(4);
+        owned = GetComponent<TownCTRL>().ReturnOwn(4);
 
         for (int x = 0; x < 6; x++) { 	for (int y = 0; y < 10; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec4[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -914,11 +914,11 @@ public class Sector : MonoBehaviour {
 		    }
 	    }
 
-        aa = GetComponent<TownCTRL>().ReturnOwn(5);
+        owned = GetComponent<TownCTRL>().ReturnOwn(5);
 
         for (int x = 0; x < 4; x++) { 	for (int y = 0; y < 10; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec5[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -952,11 +952,11 @@ public class Sector : MonoBehaviour {
 		    }
 	    }
 
-        aa = GetComponent<TownCTRL>().ReturnOwn(6);
+        owned = GetComponent<TownCTRL>().ReturnOwn(6);
 
         for (int x = 0; x < 7; x++) { 	for (int y = 0; y < 10; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec6[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -990,11 +990,11 @@ public class Sector : MonoBehaviour {
 		    }
 	    }
 
-        aa = GetComponent<TownCTRL>().ReturnOwn(7);
+        owned = GetComponent<TownCTRL>().ReturnOwn(7);
 
         for (int x = 0; x < 10; x++) { 	for (int y = 0; y < 6; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec7[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -1028,11 +1028,11 @@ public class Sector : MonoBehaviour {
 		    }
 	    }
 
-        aa = GetComponent<TownCTRL>().ReturnOwn(8);
+        owned = GetComponent<TownCTRL>().ReturnOwn(8);
 
         for (int x = 0; x < 10; x++) { 	for (int y = 0; y < 7; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec8[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -1066,11 +1066,11 @@ public class Sector : MonoBehaviour {
 		    }
 	    }
 
-        aa = GetComponent<TownCTRL>().ReturnOwn(9);
+        owned = GetComponent<TownCTRL>().ReturnOwn(9);
 
         for (int x = 0; x < 6; x++) { 	for (int y = 0; y < 14; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec9[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -1105,11 +1105,11 @@ public class Sector : MonoBehaviour {
 
 	    }
 
-	    aa = GetComponent<TownCTRL>().ReturnOwn(10);
+	    owned = GetComponent<TownCTRL>().ReturnOwn(10);
 
         for (int x = 0; x < 4; x++) { 	for (int y = 0; y < 8; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec10[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -1143,11 +1143,11 @@ public class Sector : MonoBehaviour {
 		    }
 	    }
 
-        aa = GetComponent<TownCTRL>().ReturnOwn(11);
+        owned = GetComponent<TownCTRL>().ReturnOwn(11);
 
         for (int x = 0; x < 7; x++) { 	for (int y = 0; y < 8; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec11[x, y] == 0) {      int s = Random.Range(0, 3);
@@ -1182,11 +1182,11 @@ public class Sector : MonoBehaviour {
 	    }
 
 
-        aa = GetComponent<TownCTRL>().ReturnOwn(12);
+        owned = GetComponent<TownCTRL>().ReturnOwn(12);
 
         for (int x = 0; x < 17; x++) { 	for (int y = 0; y < 4; y++) {
 
-                if (aa[x,y] != 1 ) {
+                if (owned[x,y] != 1 ) {
                             if (UnityEngine.Random.Range(0, 300) == 3) {
                                 
                                 if (sec12[x, y] == 0) {      int s = Random.Range(0, 3);
